@@ -155,7 +155,7 @@ namespace BelveNex
                             Entities.Rules.Remove(dup);
                             // The old rule and its dependants are removed and saved before the
                             // insert, so the name exists only once afterwards.
-                            Rule.DeleteRuleDependancies(Entities, ruleid2);
+                            DataModel.Rule.DeleteRuleDependancies(Entities, ruleid2);
                             Entities.SaveChanges();
                         }
                         //none match, insertrule
@@ -208,7 +208,7 @@ namespace BelveNex
                             // strips every "ph:" in the entry, not only the leading one.
                             if (c.FromAddress.Contains("ph:"))
                             {
-                                string[] phrases = Util.SplitSemiTextEx(c.FromAddress);
+                                List<string> phrases = Util.SplitSemiTextEx(c.FromAddress);
                                 foreach (string phrase in phrases)
                                 {
                                     if (phrase.StartsWith("ph:"))

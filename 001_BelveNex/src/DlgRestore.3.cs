@@ -45,8 +45,8 @@ namespace BelveNex
                 while (sqlite_datareader.Read())
                 {
 
-                    var r_type = typeof(RuleGroup);
-                    var r = (RuleGroup) Activator.CreateInstance(r_type);
+                    var r_type = typeof(DataModel.RuleGroup);
+                    var r = (DataModel.RuleGroup) Activator.CreateInstance(r_type);
                     foreach (var Prop in r_type.GetProperties())
                     {
                         try
@@ -85,8 +85,8 @@ namespace BelveNex
                 while (sqlite_datareader.Read())
                 {
 
-                    var r_type = typeof(AddressList);
-                    var al = (AddressList) Activator.CreateInstance(r_type);
+                    var r_type = typeof(DataModel.AddressList);
+                    var al = (DataModel.AddressList) Activator.CreateInstance(r_type);
                     var props = r_type.GetProperties();
                     var oldaddresslistid = 0;
                     foreach (var Prop in props)
@@ -112,6 +112,7 @@ namespace BelveNex
                     }
 
                     dbContext.AddressLists.Add(al);
+                    dbContext.SaveChanges();
 
                     //read address list entries
                     var sqlite_cmd_etry = sqlite_conn.CreateCommand();
@@ -120,8 +121,8 @@ namespace BelveNex
                     var sqlite_datareader_etry = sqlite_cmd_etry.ExecuteReader();
                     while (sqlite_datareader_etry.Read())
                     {
-                        var r_type_etry = typeof(AddressListEntry);
-                        var al_etry = (AddressListEntry) Activator.CreateInstance(r_type_etry);
+                        var r_type_etry = typeof(DataModel.AddressListEntry);
+                        var al_etry = (DataModel.AddressListEntry) Activator.CreateInstance(r_type_etry);
                         foreach (var Prop in r_type_etry.GetProperties())
                         {
                             try
@@ -137,14 +138,13 @@ namespace BelveNex
                                 //empty catch to allow reading data from sqlite tables.
                             }
                         }
-                        // The list has not been saved yet, so the value copied here is the id read
-                        // from the backup row for that list.
+                        // The list was saved above, so this is its new id in the current store.
                         al_etry.AddressListID = al.AddressListID;
                         dbContext.AddressListEntries.Add(al_etry);
                     }
                 }
-                // A single save commits all lists and entries together. A failure anywhere in this
-                // block skips the rest of it and is only logged, and the rule loop still runs.
+                // This save commits the entries. A failure anywhere in this block skips the rest of
+                // it and is only logged, and the rule loop still runs.
                 dbContext.SaveChanges();
                 if (sqlite_datareader != null) sqlite_datareader.Close();
             }

@@ -13,17 +13,8 @@ namespace BelveNex
 	/// Dialog that restores rules picked from an older-format backup database into the current rule
 	/// store. The ListView items carry the backup rule IDs.
 	/// </summary>
-	public class DlgRestore : System.Windows.Forms.Form
+	public partial class DlgRestore : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.ListView lstRules;
-		private System.Windows.Forms.ProgressBar progress;
-		private System.Windows.Forms.RadioButton rbReplaceDuplicates;
-		private System.Windows.Forms.RadioButton rbNoDuplicates;
-		private System.Windows.Forms.Label lblStatus;
-		private System.Windows.Forms.CheckBox chkKeepInactive;
-
-		private string _inputfile;
-
 		/// <summary>
 		/// Copies each checked rule, with its group, conditions, actions and linked templates, from
 		/// the backup file in _inputfile into the Entities store. Everything runs on the UI thread,

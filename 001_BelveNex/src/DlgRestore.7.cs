@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using MyGeneration.dOOdads;
 using MyGeneration.dOOdads.sqlitev6;
-using BelveNex.Libraries;
 
 namespace BelveNex
 {

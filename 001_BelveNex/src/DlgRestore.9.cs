@@ -467,7 +467,7 @@ namespace BelveNex
 							// segment is "Personal", then "Personal\Inbox" becomes "My
 							// Mailbox\Inbox". string.Replace also changes any later occurrence of
 							// the same text.
-							string folder = (string)Util.SplitX(tw.condition.SourceFolderPath, '\\')[0];
+							string folder = (string)Util.SplitX(tw.condition.SourceFolderPath, new[] { '\\' })[0];
 							tw.condition.SourceFolderPath = tw.condition.SourceFolderPath.Replace(folder, "My Mailbox");
 						}
 						else

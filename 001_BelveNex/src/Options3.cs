@@ -1,4 +1,3 @@
-using RIDBC;
 
 namespace BelveNex
 {

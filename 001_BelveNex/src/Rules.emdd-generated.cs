@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.ComponentModel;
 using MyGeneration.dOOdads.sqlitev6;
-using BelveNex.Rule;
 
 #endregion
 	

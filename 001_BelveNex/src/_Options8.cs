@@ -4929,7 +4929,7 @@ namespace BelveNex
 			cmd.CommandText = "DELETE FROM [Options] \r\n\t\t\tWHERE\r\n\t\t\t\t[OptionID]=@OptionID";
 			
 			IDbDataParameter p;
-			p = cmd.Parameters.Add(Parameters.OptionID);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.OptionID)];
 			p.SourceColumn = ColumnNames.OptionID;
 			// SourceVersion selects which version of the row supplies OptionID when the command
 			// runs.
@@ -4942,244 +4942,244 @@ namespace BelveNex
 			IDbDataParameter p;
 			
 			// Create the OptionID Parameter
-			p = cmd.Parameters.Add(Parameters.OptionID);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.OptionID)];
 			// SourceColumn must equal the DataTable column name, or the base cannot fill the
 			// value.
 			p.SourceColumn = ColumnNames.OptionID;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the DBVersion Parameter
-			p = cmd.Parameters.Add(Parameters.DBVersion);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.DBVersion)];
 			p.SourceColumn = ColumnNames.DBVersion;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the OnStartRunAll Parameter
-			p = cmd.Parameters.Add(Parameters.OnStartRunAll);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.OnStartRunAll)];
 			p.SourceColumn = ColumnNames.OnStartRunAll;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the OnStartUnsnooze Parameter
-			p = cmd.Parameters.Add(Parameters.OnStartUnsnooze);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.OnStartUnsnooze)];
 			p.SourceColumn = ColumnNames.OnStartUnsnooze;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the UnsnoozeUnread Parameter
-			p = cmd.Parameters.Add(Parameters.UnsnoozeUnread);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.UnsnoozeUnread)];
 			p.SourceColumn = ColumnNames.UnsnoozeUnread;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the OnStartPause Parameter
-			p = cmd.Parameters.Add(Parameters.OnStartPause);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.OnStartPause)];
 			p.SourceColumn = ColumnNames.OnStartPause;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the ManualRules Parameter
-			p = cmd.Parameters.Add(Parameters.ManualRules);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.ManualRules)];
 			p.SourceColumn = ColumnNames.ManualRules;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the DisplayProgress Parameter
-			p = cmd.Parameters.Add(Parameters.DisplayProgress);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.DisplayProgress)];
 			p.SourceColumn = ColumnNames.DisplayProgress;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the RunMinimized Parameter
-			p = cmd.Parameters.Add(Parameters.RunMinimized);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.RunMinimized)];
 			p.SourceColumn = ColumnNames.RunMinimized;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the ExportNaming1 Parameter
-			p = cmd.Parameters.Add(Parameters.ExportNaming1);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.ExportNaming1)];
 			p.SourceColumn = ColumnNames.ExportNaming1;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the ExportNaming2 Parameter
-			p = cmd.Parameters.Add(Parameters.ExportNaming2);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.ExportNaming2)];
 			p.SourceColumn = ColumnNames.ExportNaming2;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the ExportNaming3 Parameter
-			p = cmd.Parameters.Add(Parameters.ExportNaming3);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.ExportNaming3)];
 			p.SourceColumn = ColumnNames.ExportNaming3;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the ExportNaming4 Parameter
-			p = cmd.Parameters.Add(Parameters.ExportNaming4);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.ExportNaming4)];
 			p.SourceColumn = ColumnNames.ExportNaming4;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the ExportSeparator Parameter
-			p = cmd.Parameters.Add(Parameters.ExportSeparator);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.ExportSeparator)];
 			p.SourceColumn = ColumnNames.ExportSeparator;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the ExportRemoveReFw Parameter
-			p = cmd.Parameters.Add(Parameters.ExportRemoveReFw);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.ExportRemoveReFw)];
 			p.SourceColumn = ColumnNames.ExportRemoveReFw;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the AttachmentNaming1 Parameter
-			p = cmd.Parameters.Add(Parameters.AttachmentNaming1);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.AttachmentNaming1)];
 			p.SourceColumn = ColumnNames.AttachmentNaming1;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the AttachmentNaming2 Parameter
-			p = cmd.Parameters.Add(Parameters.AttachmentNaming2);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.AttachmentNaming2)];
 			p.SourceColumn = ColumnNames.AttachmentNaming2;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the AttachmentSeparator Parameter
-			p = cmd.Parameters.Add(Parameters.AttachmentSeparator);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.AttachmentSeparator)];
 			p.SourceColumn = ColumnNames.AttachmentSeparator;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the AttachmentRemoveIndicator Parameter
-			p = cmd.Parameters.Add(Parameters.AttachmentRemoveIndicator);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.AttachmentRemoveIndicator)];
 			p.SourceColumn = ColumnNames.AttachmentRemoveIndicator;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the AttachmentLink Parameter
-			p = cmd.Parameters.Add(Parameters.AttachmentLink);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.AttachmentLink)];
 			p.SourceColumn = ColumnNames.AttachmentLink;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the AttachmentRemoveInline Parameter
-			p = cmd.Parameters.Add(Parameters.AttachmentRemoveInline);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.AttachmentRemoveInline)];
 			p.SourceColumn = ColumnNames.AttachmentRemoveInline;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the AttachmentKeepIcon Parameter
-			p = cmd.Parameters.Add(Parameters.AttachmentKeepIcon);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.AttachmentKeepIcon)];
 			p.SourceColumn = ColumnNames.AttachmentKeepIcon;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the RuleAddName Parameter
-			p = cmd.Parameters.Add(Parameters.RuleAddName);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.RuleAddName)];
 			p.SourceColumn = ColumnNames.RuleAddName;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the RuleAddFrom Parameter
-			p = cmd.Parameters.Add(Parameters.RuleAddFrom);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.RuleAddFrom)];
 			p.SourceColumn = ColumnNames.RuleAddFrom;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the RuleAddTo Parameter
-			p = cmd.Parameters.Add(Parameters.RuleAddTo);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.RuleAddTo)];
 			p.SourceColumn = ColumnNames.RuleAddTo;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the RuleAddSubject Parameter
-			p = cmd.Parameters.Add(Parameters.RuleAddSubject);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.RuleAddSubject)];
 			p.SourceColumn = ColumnNames.RuleAddSubject;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the RuleAddImportance Parameter
-			p = cmd.Parameters.Add(Parameters.RuleAddImportance);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.RuleAddImportance)];
 			p.SourceColumn = ColumnNames.RuleAddImportance;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the RuleAddCategory Parameter
-			p = cmd.Parameters.Add(Parameters.RuleAddCategory);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.RuleAddCategory)];
 			p.SourceColumn = ColumnNames.RuleAddCategory;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the RuleSetStatus Parameter
-			p = cmd.Parameters.Add(Parameters.RuleSetStatus);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.RuleSetStatus)];
 			p.SourceColumn = ColumnNames.RuleSetStatus;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the RuleSetAge Parameter
-			p = cmd.Parameters.Add(Parameters.RuleSetAge);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.RuleSetAge)];
 			p.SourceColumn = ColumnNames.RuleSetAge;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the AttachmentNaming3 Parameter
-			p = cmd.Parameters.Add(Parameters.AttachmentNaming3);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.AttachmentNaming3)];
 			p.SourceColumn = ColumnNames.AttachmentNaming3;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the AttachmentNaming4 Parameter
-			p = cmd.Parameters.Add(Parameters.AttachmentNaming4);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.AttachmentNaming4)];
 			p.SourceColumn = ColumnNames.AttachmentNaming4;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the DeskTopAlertsMinimized Parameter
-			p = cmd.Parameters.Add(Parameters.DeskTopAlertsMinimized);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.DeskTopAlertsMinimized)];
 			p.SourceColumn = ColumnNames.DeskTopAlertsMinimized;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the ScanDelay Parameter
-			p = cmd.Parameters.Add(Parameters.ScanDelay);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.ScanDelay)];
 			p.SourceColumn = ColumnNames.ScanDelay;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the UpdateCheckOnStart Parameter
-			p = cmd.Parameters.Add(Parameters.UpdateCheckOnStart);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.UpdateCheckOnStart)];
 			p.SourceColumn = ColumnNames.UpdateCheckOnStart;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the Theme Parameter
-			p = cmd.Parameters.Add(Parameters.Theme);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.Theme)];
 			p.SourceColumn = ColumnNames.Theme;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the ThemeCustomColor Parameter
-			p = cmd.Parameters.Add(Parameters.ThemeCustomColor);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.ThemeCustomColor)];
 			p.SourceColumn = ColumnNames.ThemeCustomColor;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the OnlyExecuteMatched Parameter
-			p = cmd.Parameters.Add(Parameters.OnlyExecuteMatched);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.OnlyExecuteMatched)];
 			p.SourceColumn = ColumnNames.OnlyExecuteMatched;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the LogRuleEvents Parameter
-			p = cmd.Parameters.Add(Parameters.LogRuleEvents);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.LogRuleEvents)];
 			p.SourceColumn = ColumnNames.LogRuleEvents;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the TruncateEvents Parameter
-			p = cmd.Parameters.Add(Parameters.TruncateEvents);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.TruncateEvents)];
 			p.SourceColumn = ColumnNames.TruncateEvents;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the MaxRuleEvents Parameter
-			p = cmd.Parameters.Add(Parameters.MaxRuleEvents);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.MaxRuleEvents)];
 			p.SourceColumn = ColumnNames.MaxRuleEvents;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the AutoUpdateCheck Parameter
-			p = cmd.Parameters.Add(Parameters.AutoUpdateCheck);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.AutoUpdateCheck)];
 			p.SourceColumn = ColumnNames.AutoUpdateCheck;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the DateFormatAttachments Parameter
-			p = cmd.Parameters.Add(Parameters.DateFormatAttachments);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.DateFormatAttachments)];
 			p.SourceColumn = ColumnNames.DateFormatAttachments;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the DateFormatExport Parameter
-			p = cmd.Parameters.Add(Parameters.DateFormatExport);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.DateFormatExport)];
 			p.SourceColumn = ColumnNames.DateFormatExport;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the RunWhenNotInteracting Parameter
-			p = cmd.Parameters.Add(Parameters.RunWhenNotInteracting);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.RunWhenNotInteracting)];
 			p.SourceColumn = ColumnNames.RunWhenNotInteracting;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the InactivityTimeout Parameter
-			p = cmd.Parameters.Add(Parameters.InactivityTimeout);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.InactivityTimeout)];
 			p.SourceColumn = ColumnNames.InactivityTimeout;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the TaskAsAttachment Parameter
-			p = cmd.Parameters.Add(Parameters.TaskAsAttachment);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.TaskAsAttachment)];
 			p.SourceColumn = ColumnNames.TaskAsAttachment;
 			p.SourceVersion = DataRowVersion.Current;
 			
 			// Create the ForwardAsAttachment Parameter
-			p = cmd.Parameters.Add(Parameters.ForwardAsAttachment);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.ForwardAsAttachment)];
 			p.SourceColumn = ColumnNames.ForwardAsAttachment;
 			p.SourceVersion = DataRowVersion.Current;
 			

@@ -319,6 +319,21 @@ namespace BelveNex
 		}
 		#endregion
 		
+		#region Where
+		public WhereClause Where
+		{
+			get 
+			{
+				if(_whereClause == null)
+				{
+					_whereClause = new WhereClause(this);
+				}
+		
+				return _whereClause;
+			}
+		}
+		#endregion
+		
 		#region Properties
 
         /// <summary>

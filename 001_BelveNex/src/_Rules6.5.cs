@@ -7,14 +7,6 @@ namespace BelveNex
 {
 	public abstract partial class _Rules6 : SQLiteEntity
 	{
-		public virtual System.Int64 RuleID
-		{
-			// Unboxing cast requires the column to hold an Int64; a DBNull value throws
-			// InvalidCastException.
-			get { return (System.Int64)this.Row["RuleID"]; }
-			set { this.SetColumnFromProperty("RuleID", value); }
-		}
-
 		protected override IDbCommand GetDeleteCommand()
 		{
 			var cmd = new SQLiteCommand();

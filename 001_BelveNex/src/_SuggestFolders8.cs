@@ -470,7 +470,7 @@ namespace BelveNex
 			SQLiteParameter p;
 			// Delete binds only the key, taken from the row's current version; if SuggestFolderID
 			// was changed before the delete, the row matched is the one holding the new value.
-			p = cmd.Parameters.Add(Parameters.SuggestFolderID);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.SuggestFolderID)];
 			p.SourceColumn = "SuggestFolderID";
 			p.SourceVersion = DataRowVersion.Current;
 		
@@ -486,39 +486,39 @@ namespace BelveNex
 		{
 			SQLiteParameter p;
 			
-			p = cmd.Parameters.Add(Parameters.SuggestFolderID);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.SuggestFolderID)];
 			p.SourceColumn = "SuggestFolderID";
 			p.SourceVersion = DataRowVersion.Current;
 			
-			p = cmd.Parameters.Add(Parameters.FolderPath);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.FolderPath)];
 			p.SourceColumn = "FolderPath";
 			p.SourceVersion = DataRowVersion.Current;
 			
-			p = cmd.Parameters.Add(Parameters.EntryID);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.EntryID)];
 			p.SourceColumn = "EntryID";
 			p.SourceVersion = DataRowVersion.Current;
 			
-			p = cmd.Parameters.Add(Parameters.StoreID);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.StoreID)];
 			p.SourceColumn = "StoreID";
 			p.SourceVersion = DataRowVersion.Current;
 			
-			p = cmd.Parameters.Add(Parameters.Domain);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.Domain)];
 			p.SourceColumn = "Domain";
 			p.SourceVersion = DataRowVersion.Current;
 			
-			p = cmd.Parameters.Add(Parameters.Firstname);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.Firstname)];
 			p.SourceColumn = "Firstname";
 			p.SourceVersion = DataRowVersion.Current;
 			
-			p = cmd.Parameters.Add(Parameters.Lastname);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.Lastname)];
 			p.SourceColumn = "Lastname";
 			p.SourceVersion = DataRowVersion.Current;
 			
-			p = cmd.Parameters.Add(Parameters.Keywords);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.Keywords)];
 			p.SourceColumn = "Keywords";
 			p.SourceVersion = DataRowVersion.Current;
 			
-			p = cmd.Parameters.Add(Parameters.FolderName);
+			p = cmd.Parameters[cmd.Parameters.Add(Parameters.FolderName)];
 			p.SourceColumn = "FolderName";
 			p.SourceVersion = DataRowVersion.Current;
 			

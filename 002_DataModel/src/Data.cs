@@ -170,6 +170,15 @@ namespace DataModel
             RuleStats = new System.Collections.Generic.HashSet<RuleStat>();
         }
 
+        /// <summary>
+        /// Values of RuleRunMode. Run mode 1 is the run-once-daily mode that the v4 and v5
+        /// restores also test for.
+        /// </summary>
+        public enum RuleRunModes
+        {
+            RunOnceDaily = 1
+        }
+
         public int RuleID { get; set; } // RuleID
         public int RuleGroupID { get; set; } // RuleGroupID
         public string RuleName { get; set; } // RuleName
@@ -384,6 +393,14 @@ namespace DataModel
         public string Lastname { get; set; } // Lastname
         public string Keywords { get; set; } // Keywords
         public string FolderName { get; set; } // FolderName
+    }
+
+    /// <summary>
+    /// Values of Template.TemplateType. The older restores store 0 for a reply template.
+    /// </summary>
+    public enum tmplType
+    {
+        reply = 0
     }
 
     /// <summary>

@@ -217,6 +217,15 @@ namespace DataModel
     /// </summary>
     public class Condition
     {
+        /// <summary>
+        /// Values of ToType. ToType 0 is the default; OnlyMe (1) stands where version 7 stored
+        /// OnlyToMe as true.
+        /// </summary>
+        public enum ConditionTo
+        {
+            OnlyMe = 1
+        }
+
         public int ConditionID { get; set; }
 
         public int RuleID { get; set; }

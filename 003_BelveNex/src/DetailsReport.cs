@@ -17,7 +17,7 @@ namespace BelveNex
 	public class DetailsReport : IReportMaker
 	{
 		private Rules  _rules;
-		private string[] _ruletypetext;
+		private Hashtable _ruletypetext;
 		private ArrayList _mappings;
 		private int decimalPlacesDisplayed = 1;
 
@@ -35,14 +35,12 @@ namespace BelveNex
 		{
 			RuleType rt = new RuleType();
 			rt.LoadAll();
-			_ruletypetext = new string[rt.RowCount];
-			int ix = 0;
-			// Reads the current row before MoveNext, so the first loaded row is kept. Line 110
-			// indexes this array with _rules.RuleType, so each description's position must match
-			// its rule type number.
+			_ruletypetext = new Hashtable();
+			// Reads the current row before MoveNext, so the first loaded row is kept. The rule type
+			// numbers are not dense (Snooze is 99), so descriptions are keyed by RuleTypeID.
 			do
 			{
-				_ruletypetext[ix++] = rt.ShortDescription;
+				_ruletypetext[rt.RuleTypeID] = rt.ShortDescription;
 			}
 			while (rt.MoveNext());
 
@@ -679,7 +677,7 @@ namespace BelveNex
 			_mappings.Add(new Mapping("MessageClause", "All", 0));
 			_mappings.Add(new Mapping("MessageClause", "Any", 1));
 			_mappings.Add(new Mapping("MessageClause", "None", 2));
-			_mappings.Add(new Mapping("MessageClause", " Empty", 3));
+			_mappings.Add(new Mapping("MessageClause", "Empty", 3));
 			_mappings.Add(new Mapping("CategoryClause", "All", 0));
 			_mappings.Add(new Mapping("CategoryClause", "Any", 1));
 			_mappings.Add(new Mapping("CategoryClause", "None", 2));

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
+using System.Runtime.CompilerServices;
 
 namespace BelveNex.Tests
 {
@@ -10,17 +11,15 @@ namespace BelveNex.Tests
     /// </summary>
     public static class TestData
     {
-        /// <summary>The checkout's root: the first folder above the test assembly that holds tests/data.</summary>
+        /// <summary>The checkout's root, two folders above this source file (tests/Common).</summary>
         public static string Root
         {
-            get
-            {
-                var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-                while (dir != null && !Directory.Exists(Path.Combine(dir.FullName, "tests", "data")))
-                    dir = dir.Parent;
-                if (dir == null) throw new DirectoryNotFoundException("tests/data not found above " + AppDomain.CurrentDomain.BaseDirectory);
-                return dir.FullName;
-            }
+            get { return SourceRoot(); }
+        }
+
+        static string SourceRoot([CallerFilePath] string file = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
         }
 
         /// <summary>A new empty folder under the temp folder.</summary>

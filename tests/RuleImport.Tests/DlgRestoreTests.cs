@@ -1,0 +1,240 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+// The dialogs share the process's message loop and the ApplicationData folder set below.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BelveNex.Tests
+{
+    /// <summary>
+    /// Each mode and each version's path of ruleimport, driven through DlgRestore as Program.Main
+    /// builds it. ApplicationData (Mono: $XDG_CONFIG_HOME, else $HOME/.config) points at a new
+    /// folder per test holding the current database made from the shipped schema.
+    /// </summary>
+    public class DlgRestoreTests : IDisposable
+    {
+        private readonly string _appData;
+        private readonly string _current;
+
+        public DlgRestoreTests()
+        {
+            _appData = TestData.NewFolder();
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _appData);
+            _current = TestData.MakeCurrentDb(Path.Combine(_appData, "Quaroro Software", "BelveNex 12.0", "belvenex.vdb6"));
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+        }
+
+        private string OldDb(string name, string file)
+        {
+            return TestData.MakeOldDb(name, Path.Combine(TestData.NewFolder(), file));
+        }
+
+        private static string V12Db()
+        {
+            string data = Path.Combine(TestData.Root, "tests", "data");
+            return TestData.MakeDb(Path.Combine(TestData.NewFolder(), "belvenex.vdb6"),
+                Path.Combine(TestData.Root, "002_DataModel", "schema", "belvenex12.sql"), Path.Combine(data, "v12.sql"));
+        }
+
+        /// <summary>Restore mode: pick the version and file, Next through rules and options, wait for the restore.</summary>
+        private void Restore(string version, string file, params string[] listed)
+        {
+            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeRestore))
+            {
+                d.Get<ComboBox>("cmbVersion").SelectedItem = version;
+                d.Browse(file);
+                d.Next();
+                Assert.Equal("pgRules", d.Page);
+                Assert.Equal(listed, d.Listed);
+                d.Next();
+                Assert.Equal("pgOptions", d.Page);
+                d.Next();
+                Assert.Equal("Rules restored", d.WaitForStatus());
+                Assert.Empty(d.Messages);
+            }
+        }
+
+        /// <summary>Asserts a rule arrived in the current database in its group, with a condition and an action; returns its RuleID.</summary>
+        private long Arrived(string rule, string group)
+        {
+            object id = DialogDriver.Scalar(_current, "SELECT r.RuleID FROM Rules r JOIN RuleGroup g ON g.RuleGroupID = r.RuleGroupID WHERE r.RuleName = @p0 AND g.RuleGroupName = @p1", rule, group);
+            Assert.True(id != null, rule + " in " + group);
+            Assert.Equal(1L, DialogDriver.Scalar(_current, "SELECT COUNT(*) FROM Conditions WHERE RuleID = @p0", id));
+            Assert.Equal(1L, DialogDriver.Scalar(_current, "SELECT COUNT(*) FROM Actions WHERE RuleID = @p0", id));
+            return (long)id;
+        }
+
+        private object Condition(long ruleId, string column)
+        {
+            return DialogDriver.Scalar(_current, "SELECT " + column + " FROM Conditions WHERE RuleID = @p0", ruleId);
+        }
+
+        private object Action(long ruleId, string column)
+        {
+            return DialogDriver.Scalar(_current, "SELECT " + column + " FROM Actions WHERE RuleID = @p0", ruleId);
+        }
+
+        private object Template(long ruleId, string idColumn)
+        {
+            return DialogDriver.Scalar(_current, "SELECT t.TemplateName FROM Templates t JOIN Actions a ON a.RuleID = @p0 AND t.TemplateID = a." + idColumn, ruleId);
+        }
+
+        [Fact]
+        public void Restore12()
+        {
+            Restore("Ver 12.x", V12Db(), "Family photos", "Flight bookings");
+
+            long photos = Arrived("Family photos", "Family");
+            long flights = Arrived("Flight bookings", "Travel");
+            Assert.Equal("mum@family.example;ph:holiday pictures", Condition(photos, "FromAddress"));
+            Assert.Equal(@"Personal\Travel", Action(flights, "MoveFolderPath"));
+            Assert.Equal("Got the photos", Template(photos, "ReplyTemplateID"));
+            Assert.Equal("Trip details", Template(flights, "ForwardTemplateID"));
+            Assert.Equal("holiday pictures", DialogDriver.Scalar(_current, "SELECT Phrase FROM RuleToPhrase WHERE RuleID = @p0", photos));
+            Assert.Equal(@"C:\Travel\itinerary.pdf", DialogDriver.Scalar(_current, "SELECT f.FilePath FROM TmplAttachments f JOIN Actions a ON a.RuleID = @p0 AND f.TemplateID = a.ForwardTemplateID", flights));
+        }
+
+        [Fact]
+        public void Restore11()
+        {
+            Restore("Ver 11.x", OldDb("v11", "belvenex.db3"), "Sort supplier invoices", "Flag weekly reports");
+
+            long invoices = Arrived("Sort supplier invoices", "Suppliers");
+            long reports = Arrived("Flag weekly reports", "Reports");
+            Assert.Equal(@"Personal\Invoices", Action(invoices, "MoveFolderPath"));
+            Assert.Equal("weekly report", Condition(reports, "Subject"));
+            Assert.Equal("Invoice received", Template(invoices, "ReplyTemplateID"));
+            // The address list arrives with both its entries.
+            Assert.Equal(2L, DialogDriver.Scalar(_current, "SELECT COUNT(*) FROM AddressListEntry e JOIN AddressList l ON l.AddressListID = e.AddressListID WHERE l.ListName = @p0", "Suppliers"));
+        }
+
+        [Fact]
+        public void Restore10()
+        {
+            Restore("Ver 10.x", OldDb("v10", "belvenex.db3"), "Move client mail", "Delete newsletters", "Old project mail");
+
+            long client = Arrived("Move client mail", "Clients");
+            long news = Arrived("Delete newsletters", "Newsletters");
+            Assert.Equal(@"Personal\Clients", Action(client, "MoveFolderPath"));
+            Assert.Equal(true, Action(news, "DeleteAction"));
+            Assert.Equal("Client thanks", Template(client, "ReplyTemplateID"));
+            // A rule whose group is gone keeps the [Unassigned] group and still gets its condition and action.
+            Assert.Equal(@"Personal\Old project", Action(Arrived("Old project mail", "[Unassigned]"), "MoveFolderPath"));
+        }
+
+        [Fact]
+        public void Import()
+        {
+            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeImport))
+            {
+                d.Browse(OldDb("shr11", "belvenex.shr"));
+                d.Next();
+                Assert.Equal(new[] { "File receipts", "Mark mailing lists read" }, d.Listed);
+                d.Next();
+                d.Next();
+                Assert.Equal("Rules restored", d.WaitForStatus());
+            }
+
+            long receipts = Arrived("File receipts", "Shopping");
+            Arrived("Mark mailing lists read", "Lists");
+            Assert.Equal(@"My Mailbox\Inbox", Condition(receipts, "SourceFolderPath"));
+            Assert.Equal("Receipt filed", Template(receipts, "ReplyTemplateID"));
+        }
+
+        [Fact]
+        public void Upgrade()
+        {
+            string old = Path.Combine(_appData, "Quaroro Software", "BelveNex 10.0", "belvenex.db3");
+            TestData.MakeOldDb("v10", old);
+
+            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeUpgrade))
+            {
+                Assert.Equal("pgUpgrade", d.Page);
+                Assert.False(d.Get<RadioButton>("rbStdPro11").Enabled);
+                d.Get<RadioButton>("rbStdPro10").Checked = true;
+                d.Next();
+                Assert.Equal(new[] { "Move client mail", "Delete newsletters", "Old project mail" }, d.Listed);
+                d.Next();
+                d.Next();
+                Assert.Equal("Rules restored", d.WaitForStatus());
+            }
+
+            Arrived("Move client mail", "Clients");
+            Arrived("Delete newsletters", "Newsletters");
+        }
+
+        [Fact]
+        public void UpgradeWithNoOldVersionExits1()
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + typeof(DlgRestore).Assembly.Location + "\" upgrade") { UseShellExecute = false };
+            psi.EnvironmentVariables["XDG_CONFIG_HOME"] = _appData;
+            using (Process p = Process.Start(psi))
+            {
+                Assert.True(p.WaitForExit(60000));
+                Assert.Equal(1, p.ExitCode);
+            }
+        }
+
+        [Fact]
+        public void Export()
+        {
+            // The current database holds the version 12 rules; the registry says where it is.
+            File.Copy(V12Db(), _current, true);
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Quaroro Software\BelveNex 12.0"))
+                key.SetValue("DBPath", Path.GetDirectoryName(_current));
+            string folder = TestData.NewFolder();
+
+            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeExport))
+            {
+                Assert.Equal(new[] { "Family photos", "Flight bookings" }, d.Listed);
+                d.Get<ListView>("lstRules").Items[1].Checked = false;
+                d.Next();
+                Assert.Equal("pgOutputFile", d.Page);
+                d.Get<TextBox>("txtOutputFolder").Text = folder;
+                d.Next();
+                Assert.Equal("Rules exported", d.WaitForStatus());
+            }
+
+            string shr = Path.Combine(folder, "belvenex.shr");
+            Assert.Equal(true, DialogDriver.Scalar(shr, "SELECT Shareable FROM Rules WHERE RuleName = @p0", "Family photos"));
+            Assert.Equal(@"My Mailbox\Inbox", DialogDriver.Scalar(shr, "SELECT c.SourceFolderPath FROM Conditions c JOIN Rules r ON r.RuleID = c.RuleID WHERE r.RuleName = @p0", "Family photos"));
+            Assert.Equal(0L, DialogDriver.Scalar(shr, "SELECT COUNT(*) FROM Rules WHERE RuleName = @p0", "Flight bookings"));
+            Assert.Equal(0L, DialogDriver.Scalar(shr, "SELECT COUNT(*) FROM Conditions WHERE RuleID = @p0", 15));
+            // The current database itself is left as it was.
+            Assert.Equal(3L, DialogDriver.Scalar(_current, "SELECT COUNT(*) FROM Rules"));
+        }
+
+        [Fact]
+        public void NextWithNoFileAsksForOne()
+        {
+            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeRestore))
+            {
+                d.Next();
+                Assert.Equal(new[] { "Please select a database file to restore from before proceeding." }, d.Messages);
+                Assert.Equal("pgStart", d.Page);
+            }
+        }
+
+        [Fact]
+        public void FileOfAnotherVersionIsRefused()
+        {
+            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeRestore))
+            {
+                d.Get<ComboBox>("cmbVersion").SelectedItem = "Ver 10.x";
+                d.Browse(OldDb("v11", "belvenex.db3"));
+                d.Next();
+                Assert.Equal(new[] { "This does not appear to be a version 10.x database." }, d.Messages);
+                Assert.Equal("pgStart", d.Page);
+                Assert.Empty(d.Listed);
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+-- A small version 11 (11.0.0) database: the tables and columns that loadv11rules and
+-- restorev10v11rules read (SQLite; columns named as in the current model).
+CREATE TABLE [Options] ([OptionID] INTEGER PRIMARY KEY, [DBVersion] ntext);
+INSERT INTO [Options] VALUES (1, '11.0.0');
+
+CREATE TABLE [RuleType] ([RuleTypeID] INTEGER PRIMARY KEY, [RuleTypeTitle] ntext, [ShortDescription] ntext);
+INSERT INTO [RuleType] VALUES (0, 'Standard', 'Standard rule');
+INSERT INTO [RuleType] VALUES (99, 'Tracking', 'Reply tracking');
+
+CREATE TABLE [RuleGroup] ([RuleGroupID] INTEGER PRIMARY KEY, [RuleGroupName] ntext);
+INSERT INTO [RuleGroup] VALUES (1, '[Unassigned]');
+INSERT INTO [RuleGroup] VALUES (4, 'Suppliers');
+INSERT INTO [RuleGroup] VALUES (7, 'Reports');
+
+CREATE TABLE [Rules] ([RuleID] INTEGER PRIMARY KEY, [RuleGroupID] int, [RuleName] ntext, [Active] bit, [RuleType] int,
+  [SortID] int, [RuleRunMode] int, [QuickRun] bit, [Favorite] bit, [RunEveryTime] int, [Created] ntext, [Modified] ntext);
+INSERT INTO [Rules] VALUES (11, 4, 'Sort supplier invoices', 1, 0, 1, 0, 0, 1, 1, '2017-03-01', '2017-03-02');
+INSERT INTO [Rules] VALUES (12, 7, 'Flag weekly reports', 1, 0, 2, 0, 0, 0, 1, '2017-03-01', '2017-03-01');
+INSERT INTO [Rules] VALUES (13, 1, 'Track replies', 1, 99, 3, 0, 0, 0, 1, '2017-03-01', '2017-03-01');
+
+CREATE TABLE [Conditions] ([ConditionID] INTEGER PRIMARY KEY, [RuleID] int, [SourceFolderPath] ntext, [FromAddress] ntext,
+  [FromType] int, [ToAddress] ntext, [Subject] ntext, [SubjectClause] int);
+INSERT INTO [Conditions] VALUES (21, 11, 'Personal\Inbox', 'billing@supplier.example;ph:invoice due', 1, '', '', 0);
+INSERT INTO [Conditions] VALUES (22, 12, 'Personal\Inbox', '', 0, '', 'weekly report', 1);
+INSERT INTO [Conditions] VALUES (23, 13, 'Personal\Inbox', '', 0, '', '', 0);
+
+CREATE TABLE [Actions] ([ActionID] INTEGER PRIMARY KEY, [RuleID] int, [MoveAction] bit, [MoveFolderPath] ntext,
+  [DeleteAction] bit, [ReplyActionEnable] bit, [ReplyTemplateID] int, [ForwardTemplateID] int, [ComposeTemplateID] int);
+INSERT INTO [Actions] VALUES (31, 11, 1, 'Personal\Invoices', 0, 1, 3, 0, 0);
+INSERT INTO [Actions] VALUES (32, 12, 0, '', 1, 0, 0, 0, 0);
+INSERT INTO [Actions] VALUES (33, 13, 0, '', 0, 0, 0, 0, 0);
+
+CREATE TABLE [RuleCounters] ([RuleCounterID] INTEGER PRIMARY KEY, [RuleID] int, [Cntr1Operator] int, [Cntr1MatchValue] int);
+INSERT INTO [RuleCounters] VALUES (41, 11, 0, 0);
+INSERT INTO [RuleCounters] VALUES (42, 12, 1, 5);
+
+CREATE TABLE [RuleStats] ([RuleStatsID] INTEGER PRIMARY KEY, [RuleID] int, [LastActed] ntext, [FoldersOutOfSync] bit, [ExecutionTime] decimal);
+INSERT INTO [RuleStats] VALUES (51, 11, '2017-04-01', 0, 0);
+INSERT INTO [RuleStats] VALUES (52, 12, '2017-04-02', 0, 0);
+
+CREATE TABLE [Templates] ([TemplateID] INTEGER PRIMARY KEY, [TemplateType] int, [TemplateName] ntext, [HtmlBody] ntext,
+  [TextBody] ntext, [Subject] ntext);
+INSERT INTO [Templates] VALUES (3, 1, 'Invoice received', '<p>Received</p>', 'Received', 'Re: invoice');
+
+CREATE TABLE [AddressList] ([AddressListID] INTEGER PRIMARY KEY, [ListName] ntext);
+INSERT INTO [AddressList] VALUES (5, 'Suppliers');
+
+CREATE TABLE [AddressListEntry] ([AddressListEntryID] INTEGER PRIMARY KEY, [AddressListID] int, [Address] ntext, [AddressEntryType] ntext);
+INSERT INTO [AddressListEntry] VALUES (8, 5, 'ap@supplier.example', 'SMTP');
+INSERT INTO [AddressListEntry] VALUES (9, 5, 'ar@supplier.example', 'SMTP');
