@@ -231,7 +231,6 @@ namespace BelveNex
 						else if (rulesv5.ModifySubjectType == 3)
 							dependents.action.ModifySubject = rulesv5.ModifySubject;
 
-						dependents.action.ModifySubject = rulesv5.ModifySubject;						
 						dependents.action.ForwardEnable = rulesv5.ForwardEnable;
 						dependents.action.ForwardAddress = rulesv5.ForwardAddress;
 						dependents.action.ReplyActionEnable = rulesv5.ReplyActionEnable;

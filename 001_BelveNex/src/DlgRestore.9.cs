@@ -625,10 +625,9 @@ namespace BelveNex
 						sqliteCommand.Parameters.AddWithValue("@id", catid);
 						sqliteConnection.Open();
 
-						// ExecuteScalar returns null when no row matches. That null passes through
-						// the cast, so the caller gets null, not "".
+						// ExecuteScalar returns null when no row matches; that gives "" as well.
 						object result = sqliteCommand.ExecuteScalar();
-						if(result is DBNull)
+						if(result == null || result is DBNull)
 							catname = "";
 						else
 							catname = (string)result;

@@ -51,6 +51,14 @@ namespace BelveNex.Tests
             _openFile = null;
         }
 
+        /// <summary>Clicks a link label (raises LinkClicked as the label does on a mouse click).</summary>
+        public void ClickLink(string name)
+        {
+            LinkLabel link = Get<LinkLabel>(name);
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+
         /// <summary>Presses Next and waits until the program has done what the page change starts.</summary>
         public void Next()
         {

@@ -130,6 +130,71 @@ namespace BelveNex.Tests
             Assert.Equal(@"Personal\Old project", Action(Arrived("Old project mail", "[Unassigned]"), "MoveFolderPath"));
         }
 
+        /// <summary>
+        /// The version 4 to 9 databases (tests/data/v4.sql … v9.sql) hold the same three rules; each
+        /// version has its own loader and restorer. Returns the RuleID of the rule that replies.
+        /// </summary>
+        private long RestoreOld(int version, string file = null)
+        {
+            Restore("Ver " + version + ".x", file ?? OldDb("v" + version, "belvenex.db3"), "Flag mail from the boss", "Answer support requests", "File newsletters");
+
+            long boss = Arrived("Flag mail from the boss", "Work");
+            long support = Arrived("Answer support requests", "Work");
+            long news = Arrived("File newsletters", "Newsletters");
+            Assert.Equal("boss@example.com", Condition(boss, "FromAddress"));
+            Assert.Equal(@"\\Inbox\Newsletters", Action(news, "MoveFolderPath"));
+            if (version > 4)
+                Assert.Equal("Support reply", Template(support, "ReplyTemplateID"));
+            return support;
+        }
+
+        [Fact]
+        public void Restore9()
+        {
+            RestoreOld(9);
+        }
+
+        [Fact]
+        public void Restore8()
+        {
+            RestoreOld(8);
+        }
+
+        [Fact]
+        public void Restore7()
+        {
+            Restore("Ver 7.x", OldDb("v7", "belvenex.db3"), "Move newsletters", "Clear old notices");
+
+            long news = Arrived("Move newsletters", "Inbox Rules");
+            Arrived("Clear old notices", "Inbox Rules");
+            Assert.Equal("news@example.com; offers@example.com", Condition(news, "FromAddress"));
+            Assert.Equal(@"\\Mailbox\Newsletters", Action(news, "MoveFolderPath"));
+        }
+
+        [Fact]
+        public void Restore6()
+        {
+            RestoreOld(6);
+        }
+
+        [Fact]
+        public void Restore5()
+        {
+            // Subject type 1 puts the text before the subject: "[Boss] <SUBJECT>".
+            string file = OldDb("v5", "belvenex.db3");
+            DialogDriver.Scalar(file, "UPDATE Rules SET ModifySubjectEnable = 1, ModifySubjectType = 1, ModifySubject = @p0 WHERE RuleName = @p1", "[Boss] ", "Flag mail from the boss");
+
+            RestoreOld(5, file);
+            Assert.Equal("[Boss] <SUBJECT>", Action(Arrived("Flag mail from the boss", "Work"), "ModifySubject"));
+        }
+
+        [Fact]
+        public void Restore4()
+        {
+            // Version 4 replies are not templates: the action keeps the reply's ID.
+            Assert.Equal(1, Convert.ToInt32(Action(RestoreOld(4), "ReplyID")));
+        }
+
         [Fact]
         public void Import()
         {
@@ -195,7 +260,8 @@ namespace BelveNex.Tests
             using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeExport))
             {
                 Assert.Equal(new[] { "Family photos", "Flight bookings" }, d.Listed);
-                d.Get<ListView>("lstRules").Items[1].Checked = false;
+                d.ClickLink("lnkCheckNone");
+                d.Get<ListView>("lstRules").Items[0].Checked = true;
                 d.Next();
                 Assert.Equal("pgOutputFile", d.Page);
                 d.Get<TextBox>("txtOutputFolder").Text = folder;

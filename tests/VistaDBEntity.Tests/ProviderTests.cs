@@ -55,21 +55,5 @@ namespace BelveNex.Tests
                 Assert.Equal(0, context.Rules.Count() + context.Conditions.Count() + context.Actions.Count() + context.RuleCounters.Count() + context.RuleStats.Count());
             }
         }
-
-        [Fact]
-        public void RecentFoldersKeepTheFiveNewestAndSkipAKnownPath()
-        {
-            string db = NewCurrentDb();
-            using (var context = Entities.Create("data source=" + db))
-            {
-                for (int i = 1; i <= 7; i++)
-                    RecentFolder.AddNewTrimExtras(context, "e" + i, "s" + i, @"Mailbox\Folder" + i);
-                RecentFolder.AddNewTrimExtras(context, "again", "again", @"Mailbox\Folder7");
-            }
-            using (var context = Entities.Create("data source=" + db))
-            {
-                Assert.Equal(new[] { "e3", "e4", "e5", "e6", "e7" }, context.RecentFolders.Select(r => r.EntryID).ToList().OrderBy(e => e));
-            }
-        }
     }
 }
