@@ -89,7 +89,7 @@ namespace DevComponents.DotNetBar
             _header.Controls.Add(_image);
             _header.Dock = DockStyle.Top;
             _footer.Dock = DockStyle.Bottom;
-            _footer.Resize += delegate { LayoutButtons(); };
+            _footer.Layout += delegate { LayoutButtons(); };
             _footer.Controls.AddRange(new Control[] { ButtonBack, ButtonNext, ButtonFinish, ButtonCancel });
             Controls.Add(_header);
             Controls.Add(_footer);

@@ -38,9 +38,10 @@ namespace BelveNex.Tests
 
         public string Page { get { return Wizard.SelectedPage.Name; } }
 
+        /// <summary>The rules page's rows as "rule name|group name", in the order the loader listed them.</summary>
         public string[] Listed
         {
-            get { return Get<ListView>("lstRules").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray(); }
+            get { return Get<ListView>("lstRules").Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text).ToArray(); }
         }
 
         /// <summary>Presses Browse and picks the file in the Open dialog.</summary>

@@ -90,7 +90,7 @@ namespace BelveNex.Tests
         [Fact]
         public void Restore12()
         {
-            Restore("Ver 12.x", V12Db(), "Family photos", "Flight bookings");
+            Restore("Ver 12.x", V12Db(), "Family photos|Family", "Flight bookings|Travel");
 
             long photos = Arrived("Family photos", "Family");
             long flights = Arrived("Flight bookings", "Travel");
@@ -105,7 +105,7 @@ namespace BelveNex.Tests
         [Fact]
         public void Restore11()
         {
-            Restore("Ver 11.x", OldDb("v11", "belvenex.db3"), "Sort supplier invoices", "Flag weekly reports");
+            Restore("Ver 11.x", OldDb("v11", "belvenex.db3"), "Sort supplier invoices|Suppliers", "Flag weekly reports|Reports");
 
             long invoices = Arrived("Sort supplier invoices", "Suppliers");
             long reports = Arrived("Flag weekly reports", "Reports");
@@ -119,7 +119,7 @@ namespace BelveNex.Tests
         [Fact]
         public void Restore10()
         {
-            Restore("Ver 10.x", OldDb("v10", "belvenex.db3"), "Move client mail", "Delete newsletters", "Old project mail");
+            Restore("Ver 10.x", OldDb("v10", "belvenex.db3"), "Move client mail|Clients", "Delete newsletters|Newsletters", "Old project mail|[UNKNOWN]");
 
             long client = Arrived("Move client mail", "Clients");
             long news = Arrived("Delete newsletters", "Newsletters");
@@ -136,7 +136,7 @@ namespace BelveNex.Tests
         /// </summary>
         private long RestoreOld(int version, string file = null)
         {
-            Restore("Ver " + version + ".x", file ?? OldDb("v" + version, "belvenex.db3"), "Flag mail from the boss", "Answer support requests", "File newsletters");
+            Restore("Ver " + version + ".x", file ?? OldDb("v" + version, "belvenex.db3"), "Flag mail from the boss|Work", "Answer support requests|Work", "File newsletters|Newsletters");
 
             long boss = Arrived("Flag mail from the boss", "Work");
             long support = Arrived("Answer support requests", "Work");
@@ -163,12 +163,13 @@ namespace BelveNex.Tests
         [Fact]
         public void Restore7()
         {
-            Restore("Ver 7.x", OldDb("v7", "belvenex.db3"), "Move newsletters", "Clear old notices");
+            Restore("Ver 7.x", OldDb("v7", "belvenex.db3"), "Clear old notices|Inbox Rules", "Move newsletters|Inbox Rules");
 
             long news = Arrived("Move newsletters", "Inbox Rules");
             Arrived("Clear old notices", "Inbox Rules");
             Assert.Equal("news@example.com; offers@example.com", Condition(news, "FromAddress"));
             Assert.Equal(@"\\Mailbox\Newsletters", Action(news, "MoveFolderPath"));
+            Assert.Equal("Weekly summary", Template(news, "ForwardTemplateID"));
         }
 
         [Fact]
@@ -202,7 +203,7 @@ namespace BelveNex.Tests
             {
                 d.Browse(OldDb("shr11", "belvenex.shr"));
                 d.Next();
-                Assert.Equal(new[] { "File receipts", "Mark mailing lists read" }, d.Listed);
+                Assert.Equal(new[] { "File receipts|Shopping", "Mark mailing lists read|Lists" }, d.Listed);
                 d.Next();
                 d.Next();
                 Assert.Equal("Rules restored", d.WaitForStatus());
@@ -226,7 +227,7 @@ namespace BelveNex.Tests
                 Assert.False(d.Get<RadioButton>("rbStdPro11").Enabled);
                 d.Get<RadioButton>("rbStdPro10").Checked = true;
                 d.Next();
-                Assert.Equal(new[] { "Move client mail", "Delete newsletters", "Old project mail" }, d.Listed);
+                Assert.Equal(new[] { "Move client mail|Clients", "Delete newsletters|Newsletters", "Old project mail|[UNKNOWN]" }, d.Listed);
                 d.Next();
                 d.Next();
                 Assert.Equal("Rules restored", d.WaitForStatus());
@@ -259,7 +260,7 @@ namespace BelveNex.Tests
 
             using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeExport))
             {
-                Assert.Equal(new[] { "Family photos", "Flight bookings" }, d.Listed);
+                Assert.Equal(new[] { "Family photos|Family", "Flight bookings|Travel" }, d.Listed);
                 d.ClickLink("lnkCheckNone");
                 d.Get<ListView>("lstRules").Items[0].Checked = true;
                 d.Next();

@@ -235,10 +235,10 @@ INSERT INTO MessageTypes (MessageTypeID, MessageTypeName, MessageClass) VALUES (
 
 INSERT INTO Templates (TemplateID, TemplateName, TextBody) VALUES (1, 'Weekly summary', 'See the summary below.');
 
-INSERT INTO Rules (RuleID, RuleGroupID, RuleName, RuleType, SortID, SourceFolderPath, FromAddress, SubjectClause, Subject, MoveAction, MoveFolderPath)
-  VALUES (1, 1, 'Move newsletters', 0, 1, '\\Mailbox\Inbox', 'news@example.com; offers@example.com', 1, 'Newsletter', 1, '\\Mailbox\Newsletters');
+INSERT INTO Rules (RuleID, RuleGroupID, RuleName, RuleType, SortID, SourceFolderPath, FromAddress, SubjectClause, Subject, MoveAction, MoveFolderPath, ForwardEnable, ForwardAddress, ForwardTemplateID)
+  VALUES (1, 1, 'Move newsletters', 0, 2, '\\Mailbox\Inbox', 'news@example.com; offers@example.com', 1, 'Newsletter', 1, '\\Mailbox\Newsletters', 1, 'me@example.com', 1);
 INSERT INTO Rules (RuleID, RuleGroupID, RuleName, RuleType, SortID, SourceFolderPath, MsgAgeID, MessageClause, Message, DeleteAction, DeleteType)
-  VALUES (2, 1, 'Clear old notices', 5, 2, '\\Mailbox\Inbox', 8, 3, 'notice', 1, 1);
+  VALUES (2, 1, 'Clear old notices', 5, 1, '\\Mailbox\Inbox', 8, 3, 'notice', 1, 1);
 INSERT INTO Rules (RuleID, RuleGroupID, RuleName, Active, RuleType, SortID, SourceFolderPath, FlagStatus, MessageTypes, MessageTypeIds, ForwardEnable, ForwardAddress, ForwardTemplateID)
   VALUES (3, 2, 'Snooze flagged mail', 0, 99, 3, '\\Mailbox\Inbox', 16, 1, '1,2', 1, 'me@example.com', 1);
 
