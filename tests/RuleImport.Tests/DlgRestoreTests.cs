@@ -201,18 +201,20 @@ namespace BelveNex.Tests
         {
             using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeImport))
             {
-                d.Browse(OldDb("shr11", "belvenex.shr"));
+                // A .shr is a version 11 database as export leaves it (tests/data/shr11.sql over v11.sql).
+                string data = Path.Combine(TestData.Root, "tests", "data");
+                d.Browse(TestData.MakeDb(Path.Combine(TestData.NewFolder(), "belvenex.shr"), Path.Combine(data, "v11.sql"), Path.Combine(data, "shr11.sql")));
                 d.Next();
-                Assert.Equal(new[] { "File receipts|Shopping", "Mark mailing lists read|Lists" }, d.Listed);
+                Assert.Equal(new[] { "Sort supplier invoices|Suppliers", "Flag weekly reports|Reports" }, d.Listed);
                 d.Next();
                 d.Next();
                 Assert.Equal("Rules restored", d.WaitForStatus());
             }
 
-            long receipts = Arrived("File receipts", "Shopping");
-            Arrived("Mark mailing lists read", "Lists");
-            Assert.Equal(@"My Mailbox\Inbox", Condition(receipts, "SourceFolderPath"));
-            Assert.Equal("Receipt filed", Template(receipts, "ReplyTemplateID"));
+            long invoices = Arrived("Sort supplier invoices", "Suppliers");
+            Arrived("Flag weekly reports", "Reports");
+            Assert.Equal(@"My Mailbox\Inbox", Condition(invoices, "SourceFolderPath"));
+            Assert.Equal("Invoice received", Template(invoices, "ReplyTemplateID"));
         }
 
         [Fact]
