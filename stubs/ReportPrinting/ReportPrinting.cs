@@ -164,7 +164,6 @@ namespace ReportPrinting
         public string Field;
         public string HeaderText;
         public int Width;
-        public HorizontalAlignment Alignment;
     }
 
     /// <summary>Adds headers, footers, text, lines and tables to a ReportDocument, in order.</summary>
@@ -267,7 +266,7 @@ namespace ReportPrinting
         /// <summary>
         /// A column of the last table showing the view's field, maxWidth inches wide. A printed
         /// page sizes columns to their header or contents on request; a text cell is never cut, so
-        /// the two flags change nothing here.
+        /// the two flags change nothing here. Cells are left-aligned, the only alignment there is.
         /// </summary>
         public void AddColumn(string field, string headerText, float maxWidth, bool sizeToHeader, bool sizeToContents, HorizontalAlignment alignment)
         {
@@ -275,7 +274,6 @@ namespace ReportPrinting
             column.Field = field;
             column.HeaderText = headerText;
             column.Width = (int)Math.Round(maxWidth * ReportDocument.CharsPerInch);
-            column.Alignment = alignment;
             _table.Columns.Add(column);
         }
 
