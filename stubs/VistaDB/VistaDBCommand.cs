@@ -1,6 +1,8 @@
 // Stand-in for VistaDB.Provider.VistaDBCommand of the VistaDB embedded database engine.
 // Each run hands the SQL to SQLite; the two VistaDB forms SQLite lacks are mapped first:
 // "SELECT TOP n ..." becomes "SELECT ... LIMIT n" and @@IDENTITY becomes last_insert_rowid().
+// The ALTER TABLE forms SQLite lacks (ALTER COLUMN, ADD CONSTRAINT foreign or primary key) are
+// carried out by rebuilding the table (AlterTable.cs).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -53,6 +55,7 @@ namespace VistaDB.Provider
 
         public override int ExecuteNonQuery()
         {
+            if (_connection != null && AlterTable.TryRun(_connection.Inner, _transaction?.Inner, CommandText)) return 0;
             using (SQLiteCommand cmd = ToSQLite())
                 return cmd.ExecuteNonQuery();
         }

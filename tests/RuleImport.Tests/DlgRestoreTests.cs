@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
@@ -37,11 +38,13 @@ namespace BelveNex.Tests
             return TestData.MakeOldDb(name, Path.Combine(TestData.NewFolder(), file));
         }
 
-        private static string V12Db()
+        /// <summary>A version 12 file: the shipped schema and tests/data/v12.sql, then any further scripts of tests/data.</summary>
+        private static string V12Db(params string[] more)
         {
             string data = Path.Combine(TestData.Root, "tests", "data");
-            return TestData.MakeDb(Path.Combine(TestData.NewFolder(), "belvenex.vdb6"),
-                Path.Combine(TestData.Root, "002_DataModel", "schema", "belvenex12.sql"), Path.Combine(data, "v12.sql"));
+            var scripts = new List<string> { Path.Combine(TestData.Root, "002_DataModel", "schema", "belvenex12.sql"), Path.Combine(data, "v12.sql") };
+            foreach (string name in more) scripts.Add(Path.Combine(data, name));
+            return TestData.MakeDb(Path.Combine(TestData.NewFolder(), "belvenex.vdb6"), scripts.ToArray());
         }
 
         /// <summary>Restore mode: pick the version and file, Next through rules and options, wait for the restore.</summary>
@@ -100,6 +103,39 @@ namespace BelveNex.Tests
             Assert.Equal("Trip details", Template(flights, "ForwardTemplateID"));
             Assert.Equal("holiday pictures", DialogDriver.Scalar(_current, "SELECT Phrase FROM RuleToPhrase WHERE RuleID = @p0", photos));
             Assert.Equal(@"C:\Travel\itinerary.pdf", DialogDriver.Scalar(_current, "SELECT f.FilePath FROM TmplAttachments f JOIN Actions a ON a.RuleID = @p0 AND f.TemplateID = a.ForwardTemplateID", flights));
+        }
+
+        [Fact]
+        public void Restore12From1200()
+        {
+            // Util.UpgradeV12DB takes the file from 12.0.0 to 12.0.3 before it is listed.
+            string file = V12Db("v12.0.0.sql");
+            Restore("Ver 12.x", file, "Family photos|Family", "Flight bookings|Travel");
+
+            Assert.Equal("Got the photos", Template(Arrived("Family photos", "Family"), "ReplyTemplateID"));
+            Assert.Equal("Trip details", Template(Arrived("Flight bookings", "Travel"), "ForwardTemplateID"));
+            Assert.Equal("12.0.3", DialogDriver.Scalar(file, "SELECT DBVersion FROM Options WHERE OptionID = 1"));
+            Assert.Equal("holiday pictures", DialogDriver.Scalar(file, "SELECT Phrase FROM RuleToPhrase WHERE RuleID = 14"));
+            Assert.Equal(3, Convert.ToInt32(DialogDriver.Scalar(file, "SELECT Counter1 FROM Counters WHERE CountersID = 1")));
+        }
+
+        [Fact]
+        public void UpgradeV12KeepsStepsDoneBeforeAFailure()
+        {
+            // An action whose rule is gone breaks the foreign key of step 12.0.2: that step rolls
+            // back, the 12.0.1 step before it stays, and the restore stops with the program's message.
+            string file = V12Db("v12.0.0.sql");
+            DialogDriver.Scalar(file, "INSERT INTO Actions (RuleID) VALUES (@p0)", 77);
+            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeRestore))
+            {
+                d.Get<ComboBox>("cmbVersion").SelectedItem = "Ver 12.x";
+                d.Browse(file);
+                d.Next();
+                Assert.Equal(new[] { "Cannot apply upgrades to the database. Please contact Quaroro Support" }, d.Messages);
+                Assert.Equal("pgStart", d.Page);
+            }
+            Assert.Equal("12.0.1", DialogDriver.Scalar(file, "SELECT DBVersion FROM Options WHERE OptionID = 1"));
+            Assert.Equal(4L, DialogDriver.Scalar(file, "SELECT COUNT(*) FROM Actions"));
         }
 
         [Fact]
