@@ -65,6 +65,20 @@ namespace BelveNex.Tests
             }
         }
 
+        /// <summary>Restore mode: the version and file are refused on Next with the program's message; nothing is listed.</summary>
+        private void Refused(string version, string file, string message)
+        {
+            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeRestore))
+            {
+                d.Get<ComboBox>("cmbVersion").SelectedItem = version;
+                d.Browse(file);
+                d.Next();
+                Assert.Equal(new[] { message }, d.Messages);
+                Assert.Equal("pgStart", d.Page);
+                Assert.Empty(d.Listed);
+            }
+        }
+
         /// <summary>Asserts a rule arrived in the current database in its group, with a condition and an action; returns its RuleID.</summary>
         private long Arrived(string rule, string group)
         {
@@ -126,14 +140,7 @@ namespace BelveNex.Tests
             // back, the 12.0.1 step before it stays, and the restore stops with the program's message.
             string file = V12Db("v12.0.0.sql");
             DialogDriver.Scalar(file, "INSERT INTO Actions (RuleID) VALUES (@p0)", 77);
-            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeRestore))
-            {
-                d.Get<ComboBox>("cmbVersion").SelectedItem = "Ver 12.x";
-                d.Browse(file);
-                d.Next();
-                Assert.Equal(new[] { "Cannot apply upgrades to the database. Please contact Quaroro Support" }, d.Messages);
-                Assert.Equal("pgStart", d.Page);
-            }
+            Refused("Ver 12.x", file, "Cannot apply upgrades to the database. Please contact Quaroro Support");
             Assert.Equal("12.0.1", DialogDriver.Scalar(file, "SELECT DBVersion FROM Options WHERE OptionID = 1"));
             Assert.Equal(4L, DialogDriver.Scalar(file, "SELECT COUNT(*) FROM Actions"));
         }
@@ -331,15 +338,7 @@ namespace BelveNex.Tests
         [Fact]
         public void FileOfAnotherVersionIsRefused()
         {
-            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeRestore))
-            {
-                d.Get<ComboBox>("cmbVersion").SelectedItem = "Ver 10.x";
-                d.Browse(OldDb("v11", "belvenex.db3"));
-                d.Next();
-                Assert.Equal(new[] { "This does not appear to be a version 10.x database." }, d.Messages);
-                Assert.Equal("pgStart", d.Page);
-                Assert.Empty(d.Listed);
-            }
+            Refused("Ver 10.x", OldDb("v11", "belvenex.db3"), "This does not appear to be a version 10.x database.");
         }
     }
 }
