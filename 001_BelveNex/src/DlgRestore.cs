@@ -211,6 +211,32 @@ namespace BelveNex
             }
         }
 
+        /// <summary>
+        /// Called when a rule fails part way through a restore. The context may still hold that
+        /// rule's unsaved rows, which would fail again at every later save, so it is replaced by a
+        /// fresh one. The rule row already saved under ruleid is then removed, so the failed rule
+        /// is left out whole. Returns the fresh context.
+        /// </summary>
+        private DataModel.Entities dropFailedRule(DataModel.Entities context, int ruleid)
+        {
+            context.Dispose();
+            context = DataModel.Entities.Create();
+            try
+            {
+                DataModel.Rule rule = context.Rules.Find(ruleid);
+                if (rule != null)
+                {
+                    context.Rules.Remove(rule);
+                    context.SaveChanges();
+                }
+            }
+            catch (Exception ex)
+            {
+                _logger.Error("dropFailedRule(): " + ex.GetType().Name + "-" + ex.Message);
+            }
+            return context;
+        }
+
         private bool loadrules()
         {
             return true;
