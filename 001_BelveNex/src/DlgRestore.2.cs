@@ -52,7 +52,7 @@ namespace BelveNex
                         int ruleid = Convert.ToInt32(rsRules["RuleID"]);
                         string rulename = Convert.ToString(rsRules["RuleName"]);
                         int groupid = Convert.ToInt32(rsRules["RuleGroupID"]);
-                        // The group name is read through a separate SQLite connection for each
+                        // The group name is read through a separate connection for each
                         // rule. A null result means no matching group or a failed query.
                         object rsGroups = GetSingleRow(_inputfile, "SELECT RuleGroupName FROM RuleGroup WHERE RuleGroupID = " + groupid.ToString());
                         if (rsGroups != null)
@@ -98,13 +98,13 @@ namespace BelveNex
         /// </summary>
         private object GetSingleRow(string dbfile, string sql)
         {
-            SQLiteDataReader rs = null;
-            SQLiteConnection conn = null;
+            VistaDBDataReader rs = null;
+            VistaDBConnection conn = null;
             object oresult = null;
 
             try
             {
-                conn = new SQLiteConnection("Data Source=" + dbfile + ";Version=3;UseUTF16Encoding=False;Synchronous=Off");
+                conn = new VistaDBConnection("Data Source=" + dbfile);
                 conn.Open();
                 System.Data.Common.DbCommand cmd = conn.CreateCommand();
                 cmd.CommandText = sql;
@@ -137,6 +137,7 @@ namespace BelveNex
             Cursor.Current = Cursors.WaitCursor;
             foreach (ListViewItem item in lstRules.CheckedItems)
             {
+                int newruleid = 0;
                 try
                 {
                     int ruleid = (int)item.Tag;
@@ -173,7 +174,7 @@ namespace BelveNex
                             if (V12group != null) groupname = V12group.RuleGroupName;
                             // When the old group is missing, groupname stays empty, and a group
                             // with an empty name is found or created.
-                            var group = Entities.RuleGroups.SingleOrDefault(g => g.RuleGroupName == groupname);
+                            var group = Entities.RuleGroups.FirstOrDefault(g => g.RuleGroupName == groupname);
                             if (group == null)
                             {
                                 group = new DataModel.RuleGroup();
@@ -192,6 +193,7 @@ namespace BelveNex
                             // This save must come before the child rows, because they need the
                             // RuleID generated here.
                             Entities.SaveChanges();
+                            newruleid = rule.RuleID;
                             //got a ruleid to share
                             Entities.Conditions.Add(c);
                             // The key is set after Add, but nothing is written until the save
@@ -238,9 +240,8 @@ namespace BelveNex
                                     Entities.SaveChanges();
                                     foreach (var ta in V12Entities.TmplAttachments.AsNoTracking().Where(t => t.TemplateID == oldtemplateid))
                                     {
-                                        Entities.TmplAttachments.Add(ta);
-                                        Entities.SaveChanges();
                                         ta.TemplateID = template.TemplateID;
+                                        Entities.TmplAttachments.Add(ta);
                                         Entities.SaveChanges();
                                     }
                                 }
@@ -258,9 +259,8 @@ namespace BelveNex
                                     Entities.SaveChanges();
                                     foreach (var ta in V12Entities.TmplAttachments.AsNoTracking().Where(t => t.TemplateID == oldtemplateid))
                                     {
-                                        Entities.TmplAttachments.Add(ta);
-                                        Entities.SaveChanges();
                                         ta.TemplateID = template.TemplateID;
+                                        Entities.TmplAttachments.Add(ta);
                                         Entities.SaveChanges();
                                     }
                                 }
@@ -278,9 +278,8 @@ namespace BelveNex
                                     Entities.SaveChanges();
                                     foreach (var ta in V12Entities.TmplAttachments.AsNoTracking().Where(t => t.TemplateID == oldtemplateid))
                                     {
-                                        Entities.TmplAttachments.Add(ta);
-                                        Entities.SaveChanges();
                                         ta.TemplateID = template.TemplateID;
+                                        Entities.TmplAttachments.Add(ta);
                                         Entities.SaveChanges();
                                     }
                                 }
@@ -295,6 +294,7 @@ namespace BelveNex
                 }
                 catch (Exception ex)
                 {
+                    Entities = dropFailedRule(Entities, newruleid);
                     // Answering No ends the whole method, so the address lists are not replaced.
                     // Yes moves on to the next checked rule.
                     if (MessageBox.Show("There was an unexpected error restoring rules.\r\n\r\nContinue Restoring?", "BelveNex: Error", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
@@ -302,8 +302,11 @@ namespace BelveNex
             }
             // Address lists are replaced as a whole, not merged. Any list in the current database
             // is lost.
+            bool listsRestored = true;
+            System.Data.Entity.DbContextTransaction tx = null;
             try
             {
+                tx = Entities.Database.BeginTransaction();
                 var oldlists = Entities.AddressListEntries;
                 if (null != oldlists && oldlists.Count() > 0)
                 {
@@ -339,16 +342,18 @@ namespace BelveNex
                         }
                     }
                 }
+                tx.Commit();
             }
 
-            catch (Exception ex) { }
+            catch (Exception ex) { if (tx != null) tx.Rollback(); listsRestored = false; }
+            if (tx != null) tx.Dispose();
             //close connections
             V12Entities.Dispose();
             Entities.Dispose();
             Cursor.Current = Cursors.Default;
             // The bar is forced to full because skipped rules never advanced it.
             progress.Value = progress.Maximum;
-            lblStatus.Text = "Rules restored";
+            lblStatus.Text = listsRestored ? "Rules restored" : "Rules restored, but the address lists could not be restored";
         }
     }
 }
