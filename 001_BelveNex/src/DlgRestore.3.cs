@@ -22,6 +22,7 @@ namespace BelveNex
         private void restorev10v11rules()
         {
             var count = 0;
+            var failed = 0;
             progress.Value = 0;
             progress.Maximum = lstRules.CheckedItems.Count;
             var dbContext = DataModel.Entities.Create();
@@ -66,10 +67,10 @@ namespace BelveNex
                             //empty catch to allow reading data from sqlite tables.
                         }
                     }
-                    // The store's own "[Unassigned]" group is not copied, so only one group has
-                    // that name. The lookup by name at the category step uses SingleOrDefault,
-                    // which throws if it finds two groups with the same name.
-                    if (r.RuleGroupName != "[Unassigned]")
+                    // A group whose name the store already holds, such as its own "[Unassigned]",
+                    // is not copied. The lookup by name at the category step takes the first group
+                    // with that name.
+                    if (r.RuleGroupName != "[Unassigned]" && dbContext.RuleGroups.FirstOrDefault(g => g.RuleGroupName == r.RuleGroupName) == null)
                     {
                         dbContext.RuleGroups.Add(r);
                     }
@@ -143,20 +144,26 @@ namespace BelveNex
                         dbContext.AddressListEntries.Add(al_etry);
                     }
                 }
-                // This save commits the entries. A failure anywhere in this block skips the rest of
-                // it and is only logged, and the rule loop still runs.
+                // This save commits the entries. A failure anywhere in this block is logged and
+                // ends the restore before any rule is copied.
                 dbContext.SaveChanges();
                 if (sqlite_datareader != null) sqlite_datareader.Close();
             }
             catch (Exception ex)
             {
                 _logger.Error("restorev10v11rules(): " + ex.GetType().Name + "-" + ex.Message);
+                if (sqlite_conn != null) sqlite_conn.Close();
+                dbContext.Dispose();
+                Cursor.Current = Cursors.Default;
+                lblStatus.Text = "Rules not restored";
+                return;
             }
 
 
 
             foreach (ListViewItem lvi in lstRules.CheckedItems)
             {
+                var newruleid = 0;
                 try
                 {
                     // read rule
@@ -211,13 +218,14 @@ namespace BelveNex
                     // This save is needed before the child rows, because they take rule.RuleID,
                     // which exists only after the insert.
                     dbContext.SaveChanges();
+                    newruleid = rule.RuleID;
 
                     // set the category
                     var catname = GetCategoryName(_inputfile, oldrulegroupid);
                     // An empty name means no match, and the rule keeps group 1.
                     if (catname.Length > 0)
                     {
-                        var ccat = dbContext.RuleGroups.SingleOrDefault(c => c.RuleGroupName == catname);
+                        var ccat = dbContext.RuleGroups.FirstOrDefault(c => c.RuleGroupName == catname);
                         if (ccat != null)
                         {
                             // The rule is tracked, so this change is written by the save at the
@@ -439,8 +447,8 @@ namespace BelveNex
                     }
 
                     // Writes the condition, action, counter, stats, phrases and group change for
-                    // this rule. An exception in any step is logged and the loop moves to the next
-                    // checked rule.
+                    // this rule. An exception in any step is logged, the rule is left out, and the
+                    // loop moves to the next checked rule.
                     dbContext.SaveChanges();
                     // Post-increment means the first rule shows 0 and the bar trails by one. It is
                     // set to Maximum after the loop.
@@ -451,17 +459,19 @@ namespace BelveNex
                 catch (Exception ex)
                 {
                     _logger.Error("restorev10v11rules(): " + ex.GetType().Name + "-" + ex.Message);
+                    failed++;
+                    dbContext = dropFailedRule(dbContext, newruleid);
                 }
             }
             if (sqlite_datareader != null) sqlite_datareader.Close();
             if (sqlite_conn != null && sqlite_conn.State == System.Data.ConnectionState.Open)
                 sqlite_conn.Close();
-            // Disposed here, after every rule has been processed, so all iterations share one
-            // context.
+            // Disposed here, after every rule has been processed; iterations share one context
+            // unless a rule fails.
             dbContext.Dispose();
             Cursor.Current = Cursors.Default;
             progress.Value = progress.Maximum;
-            lblStatus.Text = "Rules restored";
+            lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
 
         }
     }
