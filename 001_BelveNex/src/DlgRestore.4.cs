@@ -25,17 +25,21 @@ namespace BelveNex
             // duplicates.
             progress.Maximum = lstRules.CheckedItems.Count;
 
-            // One context is shared by all rules and is disposed after the loop.
+            // One context is shared by the rules, replaced after a rule that fails, and disposed
+            // after the loop.
             DataModel.Entities context = DataModel.Entities.Create();
+            // This counts the rules whose import was abandoned because of an error.
+            int failed = 0;
 
             // Pumping messages here lets the form repaint before the long import starts.
             Application.DoEvents();
             Cursor.Current = Cursors.WaitCursor;
 
             // Each rule is wrapped in its own try, so an exception abandons only that rule and the
-            // loop moves on. Changes already saved for that rule stay in the store.
+            // loop moves on. The rule row already saved for it is removed.
             foreach (ListViewItem li in lstRules.CheckedItems)
             {
+                int newruleid = 0;
                 try
                 {
                     Rules r = new Rules();
@@ -75,7 +79,7 @@ namespace BelveNex
 
                         // Groups are matched by name, so a rule lands in an existing group of the
                         // same name, and its backup RuleGroupID is never reused.
-                        DataModel.RuleGroup group = context.RuleGroups.SingleOrDefault(g => g.RuleGroupName == rg9.RuleGroupName);
+                        DataModel.RuleGroup group = context.RuleGroups.FirstOrDefault(g => g.RuleGroupName == rg9.RuleGroupName);
                         if (group == null)
                         {
                             group = new DataModel.RuleGroup();
@@ -93,6 +97,7 @@ namespace BelveNex
                         // RuleID is only generated when the row is written, and the dependency
                         // rows are keyed on it.
                         context.SaveChanges();
+                        newruleid = rule.RuleID;
                         // obj holds the condition and action rows created for the new rule. The
                         // assignments below fill them in, and they are written by the SaveChanges
                         // calls further down.
@@ -411,6 +416,8 @@ namespace BelveNex
                 }
                 catch (Exception)
                 {
+                    failed++;
+                    context = dropFailedRule(context, newruleid);
                 }
             }
             // The context is disposed here, once every checked rule has been processed.
@@ -420,7 +427,7 @@ namespace BelveNex
 
             // The bar is set to full at the end, even when some rules were skipped.
             progress.Value = progress.Maximum;
-            lblStatus.Text = "Rules restored";
+            lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
 
         }
         
