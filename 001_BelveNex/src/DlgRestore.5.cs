@@ -15,12 +15,13 @@ namespace BelveNex
   {
     /// <summary>
     /// Copies every checked rule from the backup database at _inputfile into the current Entities
-    /// context, one rule at a time. A failure on any rule is swallowed by the empty catch, so that
-    /// rule is left out or partly written and the loop goes on with the next one.
+    /// context, one rule at a time. A rule that fails is counted and left out, and the loop goes on
+    /// with the next one.
     /// </summary>
     void restorev8rules()
     {
       int cnt = 0;
+      int failed = 0;
       progress.Value = 0;
       progress.Maximum = lstRules.CheckedItems.Count;
       Entities context = Entities.Create();
@@ -29,6 +30,7 @@ namespace BelveNex
       Cursor.Current = Cursors.WaitCursor;
       foreach (ListViewItem item in lstRules.CheckedItems)
       {
+        int newruleid = 0;
         try
         {
           Rules8 rules = new Rules8();
@@ -60,10 +62,10 @@ namespace BelveNex
             RuleGroup8 group8 = new RuleGroup8();
             group8.ConnectionString = "Data Source=" + _inputfile + ";New=False;Compress=True;Synchronous=Off";
             // The rule's group is matched by name, not by id, because group ids in the backup need
-            // not match ids in the current database. SingleOrDefault throws if two groups share a
-            // name, and the catch then skips the whole rule.
+            // not match ids in the current database. If two groups share a name, the first is
+            // taken.
             group8.LoadByPrimaryKey(rules.RuleGroupID);
-            DataModel.RuleGroup ruleGroup = context.RuleGroups.SingleOrDefault(g => g.RuleGroupName == group8.RuleGroupName);
+            DataModel.RuleGroup ruleGroup = context.RuleGroups.FirstOrDefault(g => g.RuleGroupName == group8.RuleGroupName);
             if (ruleGroup == null)
             {
               ruleGroup = new DataModel.RuleGroup();
@@ -82,6 +84,7 @@ namespace BelveNex
             // Saving now gives newrule a real RuleID. AddDependancies below needs it to create the
             // condition and action rows tied to the rule.
             context.SaveChanges();
+            newruleid = newrule.RuleID;
 
             // the dependant records need to be established, so add them
             var ds = DataModel.Rule.AddDependancies(context, newrule.RuleID);
@@ -385,14 +388,16 @@ namespace BelveNex
         }
         catch (Exception)
         {
+          failed++;
+          context = dropFailedRule(context, newruleid);
         }
       }
-      // The one context is shared across all rules, so an entity that failed to save in one pass
-      // stays tracked. It can fail again at a later SaveChanges.
+      // The context is shared across rules and replaced after a failed rule, so an entity that
+      // failed to save in one pass is not tracked in later passes.
       context.Dispose();
       Cursor.Current = Cursors.Default;
       progress.Value = progress.Maximum;
-      lblStatus.Text = "Rules restored";
+      lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
     }
 
   }
