@@ -23,6 +23,7 @@ namespace BelveNex
 		private void restorev7rules()
 		{
 			int prog = 0;
+			int failed = 0;
 			progress.Value = 0;
 			// There is one step per checked rule. For example, 5 checked rules give a maximum of
 			// 5.
@@ -36,8 +37,9 @@ namespace BelveNex
 			foreach (ListViewItem item in this.lstRules.CheckedItems)
 			{
 				// An exception at any step abandons the rest of that rule and moves on to the next
-				// checked item. Anything already saved for that rule (a deleted duplicate, a new
-				// group, the new rule row, a template) stays in the store.
+				// checked item. The new rule row is removed again; anything else already saved for
+				// that rule (a deleted duplicate, a new group, a template) stays in the store.
+				int newruleid = 0;
 				try
 				{
 					//	Load the saved rule
@@ -75,10 +77,9 @@ namespace BelveNex
 						RuleGroup7 group7 = new RuleGroup7();
 						group7.ConnectionString = "Data Source=" + this._inputfile + ";New=False;Compress=True;Synchronous=Off";
 						group7.LoadByPrimaryKey(restorerule.RuleGroupID);
-						// SingleOrDefault throws if two groups in the store share this name. The
-						// rule is then skipped by the catch. Groups are matched by name, never by
-						// the backup's ID.
-						DataModel.RuleGroup group = (from g in mydb.RuleGroups where g.RuleGroupName == group7.RuleGroupName select g).SingleOrDefault();
+						// If two groups in the store share this name, the first is taken. Groups are
+						// matched by name, never by the backup's ID.
+						DataModel.RuleGroup group = (from g in mydb.RuleGroups where g.RuleGroupName == group7.RuleGroupName select g).FirstOrDefault();
 						if (group == null)
 						{
 							//	Insert the RuleGroup
@@ -95,6 +96,7 @@ namespace BelveNex
 						rule.RuleName = restorerule.RuleName;
 						mydb.Rules.Add(rule);
 						mydb.SaveChanges();
+						newruleid = rule.RuleID;
 
 						//	Insert Conditions and Actions entities
 						Rule.TableWrapper wrapper = Rule.AddDependancies(mydb, rule.RuleID);
@@ -414,14 +416,18 @@ namespace BelveNex
 						Application.DoEvents();
 					}
 				}
-				catch (Exception) {}
+				catch (Exception)
+				{
+					failed++;
+					mydb = dropFailedRule(mydb, newruleid);
+				}
 			}
 			//	Deallocate the Entities structure
 			mydb.Dispose();
 			Cursor.Current = Cursors.Default;
 			// The bar is filled at the end regardless of how many rules were skipped or failed.
 			progress.Value = progress.Maximum;
-			this.lblStatus.Text = "Rules restored";
+			this.lblStatus.Text = (failed == 0) ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
 		}
 
 	}
