@@ -18,6 +18,7 @@ namespace BelveNex
         private void restorev6rules()
         {
             int i = 0;
+            int failed = 0;
             progress.Value = 0;
             progress.Maximum = lstRules.CheckedItems.Count;
             DataModel.Entities c = DataModel.Entities.Create((string)null);
@@ -28,6 +29,7 @@ namespace BelveNex
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
             foreach (ListViewItem lvi in lstRules.CheckedItems)
             {
+                int newruleid = 0;
                 try
                 {
                     Rules6 rules6 = new Rules6();
@@ -66,7 +68,7 @@ namespace BelveNex
                         group6.LoadByPrimaryKey(rules6.RuleGroupID);
 
                         //check if rule group exists
-                        DataModel.RuleGroup rg = c.RuleGroups.SingleOrDefault(x => x.RuleGroupName == group6.RuleGroupName);
+                        DataModel.RuleGroup rg = c.RuleGroups.FirstOrDefault(x => x.RuleGroupName == group6.RuleGroupName);
 
                         // A group missing from the current store is created and saved at once, so
                         // RuleGroupID holds the generated key before the rule refers to it.
@@ -84,6 +86,7 @@ namespace BelveNex
                         // The rule is saved before its dependencies are built so that RuleID holds
                         // its generated key.
                         c.SaveChanges();
+                        newruleid = rule.RuleID;
 
                         //create default conditions and actions
                         DataModel.Rule.TableWrapper wrapper = DataModel.Rule.AddDependancies(c, rule.RuleID);
@@ -391,16 +394,18 @@ namespace BelveNex
                 }
                 catch (Exception)
                 {
-                    // Any exception for one rule skips that rule and moves to the next, so earlier
-                    // saves for that rule stay in place. A rule may then exist with only its
-                    // defaults, or a copied template may have no rule pointing to it.
+                    // Any exception for one rule skips that rule and moves to the next. Its new
+                    // rule row is removed again, but a copied template may be left with no rule
+                    // pointing to it. The failure is counted and reported in the status label.
+                    failed++;
+                    c = dropFailedRule(c, newruleid);
                     continue;
                 }
             }
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
             // The bar is forced to full because skipped and failed rules never advanced it.
             progress.Value = progress.Maximum;
-            lblStatus.Text = "Rules restored";
+            lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
         }
     }
 }
