@@ -75,10 +75,13 @@ namespace BelveNex
 		////////////////////////////////////////////////////////////////
 		public virtual bool LoadByPrimaryKey(  long RuleGroupID)
 		{
-			// This reuses the cached RuleGroupID condition and sets its value before loading. Any
-			// other conditions already set through Where still apply to this load.
+			// This sets a fresh RuleGroupID condition before loading. Conditions already set
+			// through Where are cleared first, and the key condition is cleared after the load.
+			this.Where.WhereClauseReset();
 			this.Where.RuleGroupID.Value = RuleGroupID;
-			return this.Query.Load();
+			bool loaded = this.Query.Load();
+			this.Where.WhereClauseReset();
+			return loaded;
 		}
 		
 		#region Public Properties
