@@ -60,13 +60,16 @@ namespace BelveNex
 		}
 
 		/// <summary>
-		/// Sets an equality filter on the cached where clause; a second call reuses the same
-		/// parameter, replacing the earlier value.
+		/// Loads by the key alone: earlier filters are cleared first, and the key filter is
+		/// cleared again after the load.
 		/// </summary>
 		public virtual bool LoadByPrimaryKey(int MessageTypeID)
 		{
+			Where.WhereClauseReset();
 			Where.MessageTypeID.Value = MessageTypeID;
-			return base.Query.Load();
+			bool loaded = base.Query.Load();
+			Where.WhereClauseReset();
+			return loaded;
 		}
 
 		public virtual int MessageTypeID
