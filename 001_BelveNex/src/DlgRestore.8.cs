@@ -19,6 +19,7 @@ namespace BelveNex
 		private void restorev5rules()
 		{
 			int i = 0;
+			int failed = 0;
 
 			this.progress.Value = 0;
 			// The bar has one step per checked rule. Rules that are skipped or that fail do not
@@ -33,6 +34,7 @@ namespace BelveNex
 
 			foreach (ListViewItem item in lstRules.CheckedItems)
 			{
+				int newruleid = 0;
 				try
 				{
 					Rules5 rulesv5 = new Rules5();
@@ -72,7 +74,7 @@ namespace BelveNex
 						originalgroup5.LoadByPrimaryKey(rulesv5.RuleGroupID);
 
 						// create destination group
-						DataModel.RuleGroup group = context.RuleGroups.SingleOrDefault(g => g.RuleGroupName == originalgroup5.RuleGroupName);
+						DataModel.RuleGroup group = context.RuleGroups.FirstOrDefault(g => g.RuleGroupName == originalgroup5.RuleGroupName);
 						if (group == null)
 						{
 							group = new DataModel.RuleGroup();
@@ -91,6 +93,7 @@ namespace BelveNex
 						// The rule must be saved first so RuleID exists. AddDependancies keys the
 						// condition and action rows on that id.
 						context.SaveChanges();
+						newruleid = amrule.RuleID;
 
 						// create rule elements
 						DataModel.Rule.TableWrapper dependents = DataModel.Rule.AddDependancies(context, amrule.RuleID);
@@ -428,17 +431,19 @@ namespace BelveNex
 				}
 				catch (System.Exception)
 				{
+					failed++;
+					context = dropFailedRule(context, newruleid);
 				}
 			}
 
-			// The shared context lives for the whole import and is released once every checked
-			// rule has been tried.
+			// The shared context, replaced only after a rule that fails, is released once every
+			// checked rule has been tried.
 			context.Dispose();
 
 			Cursor.Current = Cursors.Default;
 			// The bar is forced to full because skipped and failed rules never moved it.
 			progress.Value = progress.Maximum;
-			lblStatus.Text = "Rules restored";
+			lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
 		}
 
 		/// <summary>
@@ -449,6 +454,7 @@ namespace BelveNex
 		private void restorev4rules()
 		{
 			int i = 0;
+			int failed = 0;
 
 			this.progress.Value = 0;
 			this.progress.Maximum = lstRules.CheckedItems.Count;
@@ -460,6 +466,7 @@ namespace BelveNex
 
 			foreach (ListViewItem item in lstRules.CheckedItems)
 			{
+				int newruleid = 0;
 				try
 				{
 					Rules4 rulesv4 = new Rules4();
@@ -494,7 +501,7 @@ namespace BelveNex
 						originalgroup4.LoadByPrimaryKey(rulesv4.RuleGroupID);
 
 						// create destination group
-						DataModel.RuleGroup group = context.RuleGroups.SingleOrDefault(g => g.RuleGroupName == originalgroup4.RuleGroupName);
+						DataModel.RuleGroup group = context.RuleGroups.FirstOrDefault(g => g.RuleGroupName == originalgroup4.RuleGroupName);
 						if (group == null)
 						{
 							group = new DataModel.RuleGroup();
@@ -511,6 +518,7 @@ namespace BelveNex
 						context.Rules.Add(amrule);
 						// The RuleID must exist before AddDependancies creates rows keyed on it.
 						context.SaveChanges();
+						newruleid = amrule.RuleID;
 
 						// create rule elements
 						DataModel.Rule.TableWrapper dependents = DataModel.Rule.AddDependancies(context, amrule.RuleID);
@@ -674,6 +682,8 @@ namespace BelveNex
 				}
 				catch (System.Exception)
 				{
+					failed++;
+					context = dropFailedRule(context, newruleid);
 				}
 			}
 
@@ -682,7 +692,7 @@ namespace BelveNex
 			Cursor.Current = Cursors.Default;
 			// The bar is forced to full because skipped rules do not move it.
 			progress.Value = progress.Maximum;
-			lblStatus.Text = "Rules restored";
+			lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
 		}
 		
 		private void cmbVersion_SelectedIndexChanged(object sender, EventArgs e)
