@@ -160,6 +160,17 @@ namespace BelveNex.Tests
         }
 
         [Fact]
+        public void Restore11IntoAStoreThatHoldsItsGroup()
+        {
+            // The backup's group is not copied a second time, and its rule arrives whole in the store's group.
+            DialogDriver.Scalar(_current, "INSERT INTO RuleGroup (RuleGroupName) VALUES (@p0)", "Suppliers");
+            Restore("Ver 11.x", OldDb("v11", "belvenex.db3"), "Sort supplier invoices|Suppliers", "Flag weekly reports|Reports");
+
+            Assert.Equal(@"Personal\Invoices", Action(Arrived("Sort supplier invoices", "Suppliers"), "MoveFolderPath"));
+            Assert.Equal(1L, DialogDriver.Scalar(_current, "SELECT COUNT(*) FROM RuleGroup WHERE RuleGroupName = @p0", "Suppliers"));
+        }
+
+        [Fact]
         public void Restore10()
         {
             Restore("Ver 10.x", OldDb("v10", "belvenex.db3"), "Move client mail|Clients", "Delete newsletters|Newsletters", "Old project mail|[UNKNOWN]");
@@ -194,6 +205,14 @@ namespace BelveNex.Tests
         [Fact]
         public void Restore9()
         {
+            RestoreOld(9);
+        }
+
+        [Fact]
+        public void Restore9IntoAStoreWithTwoGroupsOfOneName()
+        {
+            // The rules of that group go to the first group of the name.
+            DialogDriver.Scalar(_current, "INSERT INTO RuleGroup (RuleGroupName) VALUES (@p0), (@p0)", "Work");
             RestoreOld(9);
         }
 
