@@ -66,7 +66,7 @@ namespace VistaDB.Entity.SqlGen
                 + " VALUES (" + string.Join(", ", tree.SetClauses.Cast<DbSetClause>().Select(c => Scalar(c.Value))) + ")";
             if (tree.Returning == null) return sql;
 
-            var set = (EntitySetBase)((DbScanExpression)tree.Target.Expression).Target;
+            var set = ((DbScanExpression)tree.Target.Expression).Target;
             EdmMember key = set.ElementType.KeyMembers.FirstOrDefault(k => ((EdmProperty)k).StoreGeneratedPattern == StoreGeneratedPattern.Identity);
             if (key == null) throw new NotSupportedException("The VistaDB provider reads back only an identity key (" + set.Name + ").");
             return sql + "; SELECT " + Columns(tree.Returning) + " FROM " + table + " WHERE " + Quote(key.Name) + " = @@IDENTITY";
