@@ -62,7 +62,6 @@ namespace VistaDB.Entity
             if (string.IsNullOrEmpty(connection.ServerVersion))
                 throw new ArgumentException("Could not determine storage version; a valid storage connection or a version hint is required.");
 
-            connection.ServerVersion.StartsWith("6");
             // Every connection with a non-empty server version reports the same token, "6.0".
             return "6.0";
         }
