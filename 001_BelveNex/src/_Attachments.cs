@@ -30,8 +30,8 @@ namespace BelveNex
 		{
 			// New rows start with ReplyID 0 and an empty FilePath rather than null, so an added
 			// row that is saved without setting them stores these defaults.
-			dataTable.Columns["ReplyID"].DefaultValue = ((int)(0));
-			dataTable.Columns["FilePath"].DefaultValue = ((string)(""));
+			dataTable.Columns["ReplyID"].DefaultValue = 0;
+			dataTable.Columns["FilePath"].DefaultValue = "";
 		}
 		#region Static Quick Access Methods
 		

@@ -22,7 +22,7 @@ namespace BelveNex
     /// </summary>
     protected override void SetColumnDefaults(System.Data.DataTable dataTable)
     {
-      dataTable.Columns["ReplyID"].DefaultValue = (int)0;
+      dataTable.Columns["ReplyID"].DefaultValue = 0;
       dataTable.Columns["FilePath"].DefaultValue = "";
     }
 

@@ -32,7 +32,7 @@ namespace BelveNex
 		{
 			// New rows start with ReplyID 0 and FilePath as an empty string rather than null, so
 			// the typed getters can read an unsaved row.
-			dataTable.Columns["ReplyID"].DefaultValue = (int)0; 
+			dataTable.Columns["ReplyID"].DefaultValue = 0; 
 			dataTable.Columns["FilePath"].DefaultValue = ""; 
 		}
 		#endregion

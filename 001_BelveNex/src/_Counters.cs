@@ -981,8 +981,8 @@ dataTable.Columns["Counter5"].DefaultValue = 0;
 			// Add returns the index of the new parameter, which the next two lines use to wire it
 			// to the CountersID column of the current row version.
 			idx = cmd.Parameters.Add(_Counters.Parameters.CountersID);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = ColumnNames.CountersID;
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = ColumnNames.CountersID;
+            cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 
 			return cmd;
 		}
@@ -997,28 +997,28 @@ dataTable.Columns["Counter5"].DefaultValue = 0;
 			int idx;
 			
 			idx = cmd.Parameters.Add(_Counters.Parameters.CountersID);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = ColumnNames.CountersID;
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = ColumnNames.CountersID;
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 			
 			idx = cmd.Parameters.Add(_Counters.Parameters.Counter1);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = ColumnNames.Counter1;
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = ColumnNames.Counter1;
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 			
 			idx = cmd.Parameters.Add(_Counters.Parameters.Counter2);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = ColumnNames.Counter2;
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = ColumnNames.Counter2;
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 			
 			idx = cmd.Parameters.Add(_Counters.Parameters.Counter3);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = ColumnNames.Counter3;
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = ColumnNames.Counter3;
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 			
 			idx = cmd.Parameters.Add(_Counters.Parameters.Counter4);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = ColumnNames.Counter4;
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = ColumnNames.Counter4;
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 			
 			idx = cmd.Parameters.Add(_Counters.Parameters.Counter5);
-			((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = ColumnNames.Counter5;
-			((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = ColumnNames.Counter5;
+			cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
 
 			return cmd;
 		}

@@ -23,11 +23,11 @@ namespace BelveNex
 		/// </summary>
 		protected override void SetColumnDefaults(DataTable dataTable)
 		{
-			dataTable.Columns["Counter1"].DefaultValue = (object) 0;
-			dataTable.Columns["Counter2"].DefaultValue = (object) 0;
-			dataTable.Columns["Counter3"].DefaultValue = (object) 0;
-			dataTable.Columns["Counter4"].DefaultValue = (object) 0;
-			dataTable.Columns["Counter5"].DefaultValue = (object) 0;
+			dataTable.Columns["Counter1"].DefaultValue = 0;
+			dataTable.Columns["Counter2"].DefaultValue = 0;
+			dataTable.Columns["Counter3"].DefaultValue = 0;
+			dataTable.Columns["Counter4"].DefaultValue = 0;
+			dataTable.Columns["Counter5"].DefaultValue = 0;
 		}
 
 		public override void AddNew()

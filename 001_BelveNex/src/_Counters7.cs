@@ -294,7 +294,7 @@ namespace BelveNex
 			// extra parameter carries the row's key value but does not appear in the statement.
 			CreateParameters(cmd);
 
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 		#endregion
 		
@@ -311,7 +311,7 @@ namespace BelveNex
 
 			CreateParameters(cmd);
 			
-			return (IDbCommand)cmd;
+			return cmd;
 		}	
 		#endregion
 
@@ -330,7 +330,7 @@ namespace BelveNex
 			// DataRowVersion.Current is used here as in the other commands.
 			p.SourceVersion = DataRowVersion.Current;
 
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 		#endregion
 		
@@ -368,7 +368,7 @@ namespace BelveNex
 			p.SourceVersion = DataRowVersion.Current;
 
 
-			return (IDbCommand)cmd;
+			return cmd;
 		}	
 		#endregion
 		

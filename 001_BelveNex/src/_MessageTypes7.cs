@@ -33,8 +33,8 @@ namespace BelveNex
             // New rows start with "" for name and class, so the plain string getters work on an
             // unsaved row; MessageTypeID has no default and stays null until the insert assigns
             // it.
-            dataTable.Columns["MessageTypeName"].DefaultValue = ((string)(""));
-            dataTable.Columns["MessageClass"].DefaultValue = ((string)(""));
+            dataTable.Columns["MessageTypeName"].DefaultValue = "";
+            dataTable.Columns["MessageClass"].DefaultValue = "";
         }
 		#endregion
 

@@ -27,9 +27,9 @@ namespace BelveNex
             // New rows get an empty description and a zero span, so an AddNew followed by a save
             // inserts no nulls unless a caller sets a field to null explicitly.
             dataTable.Columns["Description"].DefaultValue = ("");
-            dataTable.Columns["Days"].DefaultValue = ((Int32)0);
-            dataTable.Columns["Hours"].DefaultValue = ((Int32)0);
-            dataTable.Columns["Minutes"].DefaultValue = ((Int32)0);
+            dataTable.Columns["Days"].DefaultValue = 0;
+            dataTable.Columns["Hours"].DefaultValue = 0;
+            dataTable.Columns["Minutes"].DefaultValue = 0;
         }
 
 
@@ -82,7 +82,7 @@ namespace BelveNex
         {
             // This adds a condition to the shared Where clause without clearing earlier ones, so
             // conditions already set on this entity stay in force and combine with the key filter.
-            this.Where.MsgAgeID.Value = (object)MsgAgeID;
+            this.Where.MsgAgeID.Value = MsgAgeID;
             return base.Query.Load();
         }
 		#endregion
@@ -679,8 +679,8 @@ namespace BelveNex
             // Delete binds only the key. SourceVersion Current takes the row's present MsgAgeID,
             // so the key must not change between load and delete.
             int idx = cmd.Parameters.Add(Parameters.MsgAgeID);
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = "MsgAgeID";
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+            cmd.Parameters[idx].SourceColumn = "MsgAgeID";
+            cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
             return cmd;
         }
 
@@ -694,20 +694,20 @@ namespace BelveNex
             // the value from each row it writes. Parameter and column names must stay in step with
             // ColumnNames and with the SQL text.
             int idx = cmd.Parameters.Add(Parameters.MsgAgeID);
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = "MsgAgeID";
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+            cmd.Parameters[idx].SourceColumn = "MsgAgeID";
+            cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
             idx = cmd.Parameters.Add(Parameters.Description);
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = "Description";
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+            cmd.Parameters[idx].SourceColumn = "Description";
+            cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
             idx = cmd.Parameters.Add(Parameters.Days);
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = "Days";
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+            cmd.Parameters[idx].SourceColumn = "Days";
+            cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
             idx = cmd.Parameters.Add(Parameters.Hours);
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = "Hours";
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+            cmd.Parameters[idx].SourceColumn = "Hours";
+            cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
             idx = cmd.Parameters.Add(Parameters.Minutes);
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceColumn = "Minutes";
-            ((SQLiteParameter)cmd.Parameters[idx]).SourceVersion = DataRowVersion.Current;
+            cmd.Parameters[idx].SourceColumn = "Minutes";
+            cmd.Parameters[idx].SourceVersion = DataRowVersion.Current;
             
             return cmd;
 		}

@@ -25,9 +25,9 @@ namespace BelveNex
 		{
 			dataTable.Columns["Description"].DefaultValue = @"";
 			// Days, Hours and Minutes default to 0, so a new row describes a zero age until set.
-			dataTable.Columns["Days"].DefaultValue = ((int)(System.Convert.ChangeType(@"0", typeof(int))));
-			dataTable.Columns["Hours"].DefaultValue = ((int)(System.Convert.ChangeType(@"0", typeof(int))));
-			dataTable.Columns["Minutes"].DefaultValue = ((int)(System.Convert.ChangeType(@"0", typeof(int))));
+			dataTable.Columns["Days"].DefaultValue = System.Convert.ChangeType(@"0", typeof(int));
+			dataTable.Columns["Hours"].DefaultValue = System.Convert.ChangeType(@"0", typeof(int));
+			dataTable.Columns["Minutes"].DefaultValue = System.Convert.ChangeType(@"0", typeof(int));
 		}
 		#endregion
 		
@@ -76,31 +76,31 @@ namespace BelveNex
 		public virtual System.Int32 MsgAgeID
 		{
 			get { return base.Getint(ColumnNames.MsgAgeID); }
-			set { base.Setint(ColumnNames.MsgAgeID, (System.Int32)value); }
+			set { base.Setint(ColumnNames.MsgAgeID, value); }
 		}
 
 		public virtual System.String Description
 		{
 			get { return base.Getstring(ColumnNames.Description); }
-			set { base.Setstring(ColumnNames.Description, (System.String)value); }
+			set { base.Setstring(ColumnNames.Description, value); }
 		}
 
 		public virtual System.Int32 Days
 		{
 			get { return base.Getint(ColumnNames.Days); }
-			set { base.Setint(ColumnNames.Days, (System.Int32)value); }
+			set { base.Setint(ColumnNames.Days, value); }
 		}
 
 		public virtual System.Int32 Hours
 		{
 			get { return base.Getint(ColumnNames.Hours); }
-			set { base.Setint(ColumnNames.Hours, (System.Int32)value); }
+			set { base.Setint(ColumnNames.Hours, value); }
 		}
 
 		public virtual System.Int32 Minutes
 		{
 			get { return base.Getint(ColumnNames.Minutes); }
-			set { base.Setint(ColumnNames.Minutes, (System.Int32)value); }
+			set { base.Setint(ColumnNames.Minutes, value); }
 		}
 		
 		

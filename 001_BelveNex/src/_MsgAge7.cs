@@ -24,10 +24,10 @@ namespace BelveNex
         /// </summary>
         protected override void SetColumnDefaults(DataTable dataTable)
         {
-            dataTable.Columns["Description"].DefaultValue = ((string) (""));
-            dataTable.Columns["Days"].DefaultValue = ((int) (0));
-            dataTable.Columns["Hours"].DefaultValue = ((int) (0));
-            dataTable.Columns["Minutes"].DefaultValue = ((int) (0));
+            dataTable.Columns["Description"].DefaultValue = "";
+            dataTable.Columns["Days"].DefaultValue = 0;
+            dataTable.Columns["Hours"].DefaultValue = 0;
+            dataTable.Columns["Minutes"].DefaultValue = 0;
         }
 
         public override void AddNew()
@@ -582,7 +582,7 @@ namespace BelveNex
 					// The first read creates and registers the condition; later reads return the
 					// same one, so each column gets at most one condition through these
 					// properties.
-					if((object)_MsgAgeID_W == null)
+					if(_MsgAgeID_W == null)
 					{
 						_MsgAgeID_W = TearOff.MsgAgeID;
 					}
@@ -595,7 +595,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_Description_W == null)
+					if(_Description_W == null)
 					{
 						_Description_W = TearOff.Description;
 					}
@@ -608,7 +608,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_Days_W == null)
+					if(_Days_W == null)
 					{
 						_Days_W = TearOff.Days;
 					}
@@ -621,7 +621,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_Hours_W == null)
+					if(_Hours_W == null)
 					{
 						_Hours_W = TearOff.Hours;
 					}
@@ -634,7 +634,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_Minutes_W == null)
+					if(_Minutes_W == null)
 					{
 						_Minutes_W = TearOff.Minutes;
 					}
@@ -773,7 +773,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_MsgAgeID_W == null)
+					if(_MsgAgeID_W == null)
 					{
 						_MsgAgeID_W = TearOff.MsgAgeID;
 					}
@@ -786,7 +786,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_Description_W == null)
+					if(_Description_W == null)
 					{
 						_Description_W = TearOff.Description;
 					}
@@ -799,7 +799,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_Days_W == null)
+					if(_Days_W == null)
 					{
 						_Days_W = TearOff.Days;
 					}
@@ -812,7 +812,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_Hours_W == null)
+					if(_Hours_W == null)
 					{
 						_Hours_W = TearOff.Hours;
 					}
@@ -825,7 +825,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_Minutes_W == null)
+					if(_Minutes_W == null)
 					{
 						_Minutes_W = TearOff.Minutes;
 					}

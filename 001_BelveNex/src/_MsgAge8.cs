@@ -15,10 +15,10 @@ namespace BelveNex
 		
 		protected override void SetColumnDefaults(System.Data.DataTable dataTable) 
 		{
-			dataTable.Columns[ColumnNames.Description].DefaultValue = (string)"";
-			dataTable.Columns[ColumnNames.Days].DefaultValue = (int)0;
-			dataTable.Columns[ColumnNames.Hours].DefaultValue = (int)0;
-			dataTable.Columns[ColumnNames.Minutes].DefaultValue = (int)0;
+			dataTable.Columns[ColumnNames.Description].DefaultValue = "";
+			dataTable.Columns[ColumnNames.Days].DefaultValue = 0;
+			dataTable.Columns[ColumnNames.Hours].DefaultValue = 0;
+			dataTable.Columns[ColumnNames.Minutes].DefaultValue = 0;
 		}
 
 		public override void AddNew()

@@ -793,9 +793,9 @@ namespace BelveNex
 		/// </summary>
 		protected override void SetColumnDefaults(DataTable dataTable)
 		{
-			dataTable.Columns["RuleGroupName"].DefaultValue = (object) ("");
-			dataTable.Columns["Active"].DefaultValue = (object) (true);
-			dataTable.Columns["Selected"].DefaultValue = (object) (false);
+			dataTable.Columns["RuleGroupName"].DefaultValue = "";
+			dataTable.Columns["Active"].DefaultValue = true;
+			dataTable.Columns["Selected"].DefaultValue = false;
 		}
 		
 		/// <summary>

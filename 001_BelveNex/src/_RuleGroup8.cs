@@ -782,7 +782,7 @@ namespace BelveNex
 	
 			CreateParameters(cmd);
 			
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 	
 		protected override IDbCommand GetUpdateCommand()
@@ -802,7 +802,7 @@ namespace BelveNex
 			
 			CreateParameters(cmd);
 			
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 		
 		protected override IDbCommand GetDeleteCommand()
@@ -819,7 +819,7 @@ namespace BelveNex
 			cmd.Parameters[index].SourceColumn = "RuleGroupID";
 			cmd.Parameters[index].SourceVersion = DataRowVersion.Current;
 	
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 		
 		private IDbCommand CreateParameters(SQLiteCommand cmd)

@@ -26,10 +26,10 @@ namespace BelveNex
 		{
             // Defaults are empty strings and false rather than null, so a row added through AddNew
             // and saved without touching these fields stores non-null values.
-            dataTable.Columns["RuleType"].DefaultValue = ((string)(""));
-            dataTable.Columns["RuleDescription"].DefaultValue = ((string)(""));
-            dataTable.Columns["ShortDescription"].DefaultValue = ((string)(""));
-            dataTable.Columns["ProEdition"].DefaultValue = ((bool)(false));
+            dataTable.Columns["RuleType"].DefaultValue = "";
+            dataTable.Columns["RuleDescription"].DefaultValue = "";
+            dataTable.Columns["ShortDescription"].DefaultValue = "";
+            dataTable.Columns["ProEdition"].DefaultValue = false;
 		}
 
 		public override void AddNew()
@@ -771,7 +771,7 @@ namespace BelveNex
 			// CreateParameters also adds @RuleTypeID, which this INSERT text never references; the
 			// shared parameter set keeps insert and update built from one place.
 			CreateParameters(cmd);	
-			return (IDbCommand)cmd;		
+			return cmd;		
 		}
 		protected override IDbCommand GetUpdateCommand()
 		{
@@ -787,7 +787,7 @@ namespace BelveNex
 							"\t\t\tWHERE\r\n" +
 							"\t\t\t\t[RuleTypeID]=@RuleTypeID";
 			CreateParameters(cmd);	
-			return (IDbCommand)cmd;	
+			return cmd;	
 		}
 
 		protected override IDbCommand GetDeleteCommand()
@@ -806,7 +806,7 @@ namespace BelveNex
 			// deletion, the delete would target the new key value, not the one originally loaded.
 			parameter.SourceVersion = DataRowVersion.Current;
 
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 
 		/// <summary>

@@ -984,7 +984,7 @@ namespace BelveNex
 			CreateParameters(cmd) ;
 			
 			
-			return (IDbCommand)cmd;
+			return cmd;
 		}		
 	
 		/// <summary>
@@ -1010,7 +1010,7 @@ namespace BelveNex
 			
 			CreateParameters(cmd) ;
 			
-			return (IDbCommand)cmd;
+			return cmd;
 		}	
 		
 		/// <summary>
@@ -1031,7 +1031,7 @@ namespace BelveNex
 			p.SourceColumn = ColumnNames.SuggestFolderID;
 			p.SourceVersion = DataRowVersion.Current;
 			
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 		
 		/// <summary>
@@ -1078,7 +1078,7 @@ namespace BelveNex
 			p.SourceColumn = ColumnNames.FolderName;
 			p.SourceVersion = DataRowVersion.Current;
 
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 	
 		#region Parameters

@@ -26,11 +26,11 @@ namespace BelveNex
 		/// </summary>
 		protected override void SetColumnDefaults(DataTable dataTable)
 		{
-			dataTable.Columns["TemplateName"].DefaultValue = (object) "";
-			dataTable.Columns["HtmlBody"].DefaultValue = (object) "";
-			dataTable.Columns["TextBody"].DefaultValue = (object) "";
-			dataTable.Columns["OmitOriginal"].DefaultValue = (object) false;
-			dataTable.Columns["Subject"].DefaultValue = (object) "";
+			dataTable.Columns["TemplateName"].DefaultValue = "";
+			dataTable.Columns["HtmlBody"].DefaultValue = "";
+			dataTable.Columns["TextBody"].DefaultValue = "";
+			dataTable.Columns["OmitOriginal"].DefaultValue = false;
+			dataTable.Columns["Subject"].DefaultValue = "";
 		}
 
 		public override void AddNew()

@@ -29,19 +29,19 @@ namespace BelveNex
 		protected override void SetColumnDefaults(System.Data.DataTable dataTable)
 		{
 			
-							dataTable.Columns["TemplateName"].DefaultValue = (Object)"";
+							dataTable.Columns["TemplateName"].DefaultValue = "";
 								
-							dataTable.Columns["HtmlBody"].DefaultValue = (Object)"";
+							dataTable.Columns["HtmlBody"].DefaultValue = "";
 								
-							dataTable.Columns["TextBody"].DefaultValue = (Object)"";
+							dataTable.Columns["TextBody"].DefaultValue = "";
 								
 							// OmitOriginal defaults to false, so a new template keeps the original
 							// message unless this is set.
-							dataTable.Columns["OmitOriginal"].DefaultValue = (Object)false;
+							dataTable.Columns["OmitOriginal"].DefaultValue = false;
 								
-							dataTable.Columns["Subject"].DefaultValue = (Object)"";
+							dataTable.Columns["Subject"].DefaultValue = "";
 								
-							dataTable.Columns["SendAccount"].DefaultValue = (Object)"";
+							dataTable.Columns["SendAccount"].DefaultValue = "";
 							
 		}
 		

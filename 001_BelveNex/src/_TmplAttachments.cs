@@ -20,8 +20,8 @@ namespace BelveNex
 		protected override void SetColumnDefaults(System.Data.DataTable dataTable)
 		{
 	
-			dataTable.Columns["TemplateID"].DefaultValue = ((int)(0));
-			dataTable.Columns["FilePath"].DefaultValue = ((string)(""));
+			dataTable.Columns["TemplateID"].DefaultValue = 0;
+			dataTable.Columns["FilePath"].DefaultValue = "";
 	
 	
 			
@@ -487,7 +487,7 @@ namespace BelveNex
 			
 			CreateParameters(cmd);
 
-			return (System.Data.IDbCommand)cmd;
+			return cmd;
 		}
 		
 		protected override System.Data.IDbCommand GetUpdateCommand()
@@ -502,7 +502,7 @@ namespace BelveNex
 			
 			CreateParameters(cmd);
 				
-			return (System.Data.IDbCommand)cmd;
+			return cmd;
 		}
 			
   		/// <summary>
@@ -521,7 +521,7 @@ namespace BelveNex
 			p.SourceColumn = "AttachmentID";
 			p.SourceVersion = System.Data.DataRowVersion.Current;
 			
-			return (System.Data.IDbCommand)cmd;
+			return cmd;
 		}
 		
 		/// <summary>
@@ -547,7 +547,7 @@ namespace BelveNex
 			p.SourceVersion = System.Data.DataRowVersion.Current;
 
 			
-			return (System.Data.IDbCommand)cmd;
+			return cmd;
 		}
 	
 		#region Parameters

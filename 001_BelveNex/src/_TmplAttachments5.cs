@@ -24,8 +24,8 @@ namespace BelveNex
 		{
 			// New rows start with TemplateID 0 and FilePath "" instead of null, so an AddNew row
 			// saved without assignments still supplies both values.
-			dataTable.Columns["TemplateID"].DefaultValue = ((int)0);
-			dataTable.Columns["FilePath"].DefaultValue = ((string)"");
+			dataTable.Columns["TemplateID"].DefaultValue = 0;
+			dataTable.Columns["FilePath"].DefaultValue = "";
 		}
 			
 		public override void AddNew() 

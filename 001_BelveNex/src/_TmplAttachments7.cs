@@ -29,7 +29,7 @@ namespace BelveNex
 		{
 			// New rows start with 0 and an empty path instead of DBNull, so the typed getters can
 			// read them before anything is assigned.
-			dataTable.Columns["TemplateID"].DefaultValue = (int)0;
+			dataTable.Columns["TemplateID"].DefaultValue = 0;
             dataTable.Columns["FilePath"].DefaultValue = @"";
 		}	
 	

@@ -240,7 +240,7 @@ namespace BelveNex
 			
 			{
 				int idx = cmd.Parameters.Add(Parameters.AttachmentID);
-				parameter = (SQLiteParameter)cmd.Parameters[idx];
+				parameter = cmd.Parameters[idx];
 				parameter.SourceColumn = ColumnNames.AttachmentID;
 				parameter.SourceVersion = DataRowVersion.Current;
 			}
@@ -253,21 +253,21 @@ namespace BelveNex
 			
 			{
 				int idx = cmd.Parameters.Add(_TmplAttachments8.Parameters.AttachmentID);
-				parameter = (SQLiteParameter)cmd.Parameters[idx];
+				parameter = cmd.Parameters[idx];
 				parameter.SourceColumn = ColumnNames.AttachmentID;
 				parameter.SourceVersion = DataRowVersion.Current;
 			}
 			
 			{
 				int idx = cmd.Parameters.Add(_TmplAttachments8.Parameters.TemplateID);
-				parameter = (SQLiteParameter)cmd.Parameters[idx];
+				parameter = cmd.Parameters[idx];
 				parameter.SourceColumn = ColumnNames.TemplateID;
 				parameter.SourceVersion = DataRowVersion.Current;
 			}
 			
 			{
 				int idx = cmd.Parameters.Add(_TmplAttachments8.Parameters.FilePath);
-				parameter = (SQLiteParameter)cmd.Parameters[idx];
+				parameter = cmd.Parameters[idx];
 				parameter.SourceColumn = ColumnNames.FilePath;
 				parameter.SourceVersion = DataRowVersion.Current;
 			}
