@@ -66,8 +66,7 @@ namespace BelveNex
 		{
 			// Reading this property registers the parameter with the query, so the filter applies
 			// to the next Load.
-			WhereParameter parameterMessageTypeID = this.Where.MessageTypeID;
-			parameterMessageTypeID.Value = MessageTypeID;
+			this.Where.MessageTypeID.Value = MessageTypeID;
 			
 			// Returns the result of Query.Load for the filtered query, where no matching key
 			// yields no row.

@@ -52,8 +52,7 @@ namespace BelveNex
 		/// </summary>
 		public bool LoadAll() 
 		{
-			ISQLiteQuery query = this.Query;	
-			return query.Load();
+			return this.Query.Load();
 		}
 
 
@@ -65,8 +64,7 @@ namespace BelveNex
 		{
 			this.Where.AttachmentID.Value = AttachmentID;
     
-			ISQLiteQuery query = this.Query;
-			return query.Load();
+			return this.Query.Load();
 		}
 
 		public virtual long AttachmentID
