@@ -26,8 +26,8 @@ namespace BelveNex
 		protected override void SetColumnDefaults(DataTable dataTable)
 		{
 			dataTable.Columns["RuleGroupName"].DefaultValue = @"";
-			dataTable.Columns["Active"].DefaultValue = (Convert.ToBoolean(1));
-			dataTable.Columns["Selected"].DefaultValue = (Convert.ToBoolean(0));
+			dataTable.Columns["Active"].DefaultValue = true;
+			dataTable.Columns["Selected"].DefaultValue = false;
 		}
 		public override void AddNew()
 		{
