@@ -80,7 +80,7 @@ namespace BelveNex
                 {
                     try
                     {
-                        // CreateText is used only when no file exists; AppendText on line 88
+                        // CreateText is used only when no file exists; AppendText below
                         // covers the existing case.
                         _logFile = System.IO.File.CreateText(_logFilename);
                     }
