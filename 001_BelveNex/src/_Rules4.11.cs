@@ -578,21 +578,16 @@ namespace BelveNex
 		
 			#region AttachmentStatus
 					
-			/// <summary>
-			/// The public name is AttachmentStatus, but the backing field is spelled
-			/// _Attachments4tatus_W; a rename of either must keep the two tied together or the
-			/// cache stops working.
-			/// </summary>
 			public AggregateParameter AttachmentStatus
 			{
 				get
 				{
-					if(_Attachments4tatus_W == null)
+					if(_AttachmentStatus_W == null)
 					{
-						_Attachments4tatus_W = TearOff.AttachmentStatus;
+						_AttachmentStatus_W = TearOff.AttachmentStatus;
 					}
 					
-					return _Attachments4tatus_W;
+					return _AttachmentStatus_W;
 				}
 			}
 
@@ -1394,7 +1389,7 @@ namespace BelveNex
 			private AggregateParameter _FlagStatus_W = null;
 			private AggregateParameter _LastVerb_W = null;
 			private AggregateParameter _MsgAgeID_W = null;
-			private AggregateParameter _Attachments4tatus_W = null;
+			private AggregateParameter _AttachmentStatus_W = null;
 			private AggregateParameter _MessageSizeEnable_W = null;
 			private AggregateParameter _MessageSize_W = null;
 			private AggregateParameter _StatusActionEnable_W = null;

@@ -915,7 +915,7 @@ namespace BelveNex
 				this._FlagStatus_W = null;
 				this._LastVerb_W = null;
 				this._MsgAgeID_W = null;
-				this._Attachments4tatus_W = null;
+				this._AttachmentStatus_W = null;
 				this._MessageSizeEnable_W = null;
 				this._MessageSize_W = null;
 				this._StatusActionEnable_W = null;

@@ -442,12 +442,7 @@ namespace BelveNex
             }
         }
 
-	    /// <summary>
-	    /// This property's name differs from its column. It reads and writes the AttachmentStatus
-	    /// column and assigns the typed AttachmentStatus member, so a search for the column name
-	    /// will not turn up this accessor by its own name.
-	    /// </summary>
-	    public virtual string s_Attachments4tatus
+	    public virtual string s_AttachmentStatus
         {
             get
             {
@@ -1128,7 +1123,7 @@ namespace BelveNex
 
 	    /// <summary>
 	    /// A bool column. It is a different column from the AttachmentStatus filter behind
-	    /// s_Attachments4tatus.
+	    /// s_AttachmentStatus.
 	    /// </summary>
 	    public virtual string s_AttachmentActionEnable
         {

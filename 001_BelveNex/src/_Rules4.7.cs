@@ -476,7 +476,7 @@ namespace BelveNex
 			public const string FlagStatus = "s_FlagStatus";
 			public const string LastVerb = "s_LastVerb";
 			public const string MsgAgeID = "s_MsgAgeID";
-			public const string AttachmentStatus = "s_Attachments4tatus";
+			public const string AttachmentStatus = "s_AttachmentStatus";
 			public const string MessageSizeEnable = "s_MessageSizeEnable";
 			public const string MessageSize = "s_MessageSize";
 			public const string StatusActionEnable = "s_StatusActionEnable";

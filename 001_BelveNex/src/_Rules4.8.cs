@@ -395,17 +395,14 @@ namespace BelveNex
             {
                 get 
                 {
-                    // The backing field for AttachmentStatus has a name that differs from the
-                    // column name. Keep the field and the property paired as they stand when
-                    // editing this block.
-                    if(_Attachments4tatus_W == null)
+                    if(_AttachmentStatus_W == null)
                     {
                         // As with every other column, the parameter comes from the tear-off member
                         // of the same name as the property.
-                        _Attachments4tatus_W = TearOff.AttachmentStatus;
+                        _AttachmentStatus_W = TearOff.AttachmentStatus;
                     }
 
-                    return _Attachments4tatus_W;
+                    return _AttachmentStatus_W;
                 }
             }
             #endregion
@@ -1248,7 +1245,7 @@ namespace BelveNex
             private WhereParameter _FlagStatus_W = null;
             private WhereParameter _LastVerb_W = null;
             private WhereParameter _MsgAgeID_W = null;
-            private WhereParameter _Attachments4tatus_W = null;
+            private WhereParameter _AttachmentStatus_W = null;
             private WhereParameter _MessageSizeEnable_W = null;
             private WhereParameter _MessageSize_W = null;
             private WhereParameter _StatusActionEnable_W = null;

@@ -549,7 +549,7 @@ namespace BelveNex
 				_FlagStatus_W = null;
 				_LastVerb_W = null;
 				_MsgAgeID_W = null;
-				_Attachments4tatus_W = null;
+				_AttachmentStatus_W = null;
 				_MessageSizeEnable_W = null;
 				_MessageSize_W = null;
 				_StatusActionEnable_W = null;
