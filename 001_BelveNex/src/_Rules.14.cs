@@ -21,27 +21,27 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ModifySubjectEnable", _Rules.Parameters.ModifySubjectEnable);
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ModifySubjectEnable", _Rules.Parameters.ModifySubjectEnable);
 						// Each read of this property adds a fresh parameter to the entity's query,
 						// so reading it twice puts two conditions on the same column into the
 						// WHERE clause. Keep the returned object and set its value and operator on
 						// it instead of reading the property again.
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				public MyGeneration.dOOdads.sqlitev9.WhereParameter ModifyCategory
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
 						// The column name string must match the database column exactly. It is
 						// paired with the matching entry in _Rules.Parameters, which supplies the
 						// parameter definition used when the query is built.
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ModifyCategory", _Rules.Parameters.ModifyCategory);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ModifyCategory", _Rules.Parameters.ModifyCategory);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				/// <summary>
@@ -52,20 +52,20 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ModifyCategoryType", _Rules.Parameters.ModifyCategoryType);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ModifyCategoryType", _Rules.Parameters.ModifyCategoryType);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				public MyGeneration.dOOdads.sqlitev9.WhereParameter ModifyCategoryEnable
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ModifyCategoryEnable", _Rules.Parameters.ModifyCategoryEnable);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ModifyCategoryEnable", _Rules.Parameters.ModifyCategoryEnable);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				/// <summary>
@@ -76,90 +76,90 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ImportanceAction", _Rules.Parameters.ImportanceAction);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ImportanceAction", _Rules.Parameters.ImportanceAction);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				public MyGeneration.dOOdads.sqlitev9.WhereParameter ImportanceActionEnable
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ImportanceActionEnable", _Rules.Parameters.ImportanceActionEnable);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ImportanceActionEnable", _Rules.Parameters.ImportanceActionEnable);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				public MyGeneration.dOOdads.sqlitev9.WhereParameter FlagStatusAction
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("FlagStatusAction", _Rules.Parameters.FlagStatusAction);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("FlagStatusAction", _Rules.Parameters.FlagStatusAction);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				public MyGeneration.dOOdads.sqlitev9.WhereParameter FlagStatusActionEnable
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("FlagStatusActionEnable", _Rules.Parameters.FlagStatusActionEnable);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("FlagStatusActionEnable", _Rules.Parameters.FlagStatusActionEnable);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				public MyGeneration.dOOdads.sqlitev9.WhereParameter StatusAction
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("StatusAction", _Rules.Parameters.StatusAction);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("StatusAction", _Rules.Parameters.StatusAction);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				public MyGeneration.dOOdads.sqlitev9.WhereParameter StatusActionEnable
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("StatusActionEnable", _Rules.Parameters.StatusActionEnable);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("StatusActionEnable", _Rules.Parameters.StatusActionEnable);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				public MyGeneration.dOOdads.sqlitev9.WhereParameter RespondActionEnable
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("RespondActionEnable", _Rules.Parameters.RespondActionEnable);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("RespondActionEnable", _Rules.Parameters.RespondActionEnable);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				public MyGeneration.dOOdads.sqlitev9.WhereParameter RespondAction
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("RespondAction", _Rules.Parameters.RespondAction);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("RespondAction", _Rules.Parameters.RespondAction);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				public MyGeneration.dOOdads.sqlitev9.WhereParameter ExecuteRuleEnable
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ExecuteRuleEnable", _Rules.Parameters.ExecuteRuleEnable);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ExecuteRuleEnable", _Rules.Parameters.ExecuteRuleEnable);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				/// <summary>
@@ -170,10 +170,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ExecuteRuleID", _Rules.Parameters.ExecuteRuleID);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ExecuteRuleID", _Rules.Parameters.ExecuteRuleID);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 				/// <summary>
@@ -185,10 +185,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev9.WhereParameter __w;
-						__w = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ExecutionTime", _Rules.Parameters.ExecutionTime);
-						this._clause._entity.Query.AddWhereParameter(__w);
-						return __w;
+						MyGeneration.dOOdads.sqlitev9.WhereParameter where;
+						where = new MyGeneration.dOOdads.sqlitev9.WhereParameter("ExecutionTime", _Rules.Parameters.ExecutionTime);
+						this._clause._entity.Query.AddWhereParameter(where);
+						return where;
 					}
 				}
 			}
