@@ -21,8 +21,7 @@ namespace BelveNex
 		/// </summary>
 		private IDbCommand CreateParameters(SQLiteCommand cmd)
 		{
-			// Holds the position that Add returns. The collection indexer is typed as object, so
-			// each block casts that slot to DbParameter to reach SourceColumn and SourceVersion.
+			// Holds the position that Add returns.
 			int idx;
 
 			// RuleID is bound like every other column. SourceColumn names the DataTable column a
@@ -31,315 +30,315 @@ namespace BelveNex
 			// values, not the values first loaded. That applies to every parameter here, RuleID
 			// included.
 			idx = cmd.Parameters.Add(Parameters.RuleID);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleID";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleID";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleName);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleName";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleName";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			// Active is one of several Boolean parameters here, along with WhereIamEnable,
 			// MessageSizeEnable and the various ...Enable flags. SQLite has no separate boolean
 			// storage class, so these values end up stored as integers.
 			idx = cmd.Parameters.Add(Parameters.Active);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "Active";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "Active";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleType);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleType";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleType";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.SortID);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "SortID";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "SortID";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.SourceFolder);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "SourceFolder";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "SourceFolder";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.SrcEntryID);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "SrcEntryID";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "SrcEntryID";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.SrcStoreID);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "SrcStoreID";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "SrcStoreID";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.FromAddress);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "FromAddress";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "FromAddress";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ToAddress);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ToAddress";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ToAddress";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			// Each ...Enable flag is followed by the value it switches, for example WhereIamEnable
 			// and then WhereIam. Keep each pair next to each other when adding or reordering, so
 			// the method still reads in the same order as the rule's settings.
 			idx = cmd.Parameters.Add(Parameters.WhereIamEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "WhereIamEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "WhereIamEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.WhereIam);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "WhereIam";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "WhereIam";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			// The ...Clause columns are Int32 codes, and the text they apply to comes in the next
 			// parameter: Subject, Message, Category, and later Header.
 			idx = cmd.Parameters.Add(Parameters.SubjectClause);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "SubjectClause";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "SubjectClause";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.Subject);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "Subject";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "Subject";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.MessageClause);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "MessageClause";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "MessageClause";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.Message);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "Message";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "Message";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.CategoryClause);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "CategoryClause";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "CategoryClause";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.Category);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "Category";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "Category";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.Importance);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "Importance";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "Importance";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.Status);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "Status";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "Status";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.FlagStatus);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "FlagStatus";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "FlagStatus";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.LastVerb);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "LastVerb";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "LastVerb";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.MsgAgeID);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "MsgAgeID";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "MsgAgeID";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.AttachmentStatus);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "AttachmentStatus";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "AttachmentStatus";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.MessageSizeEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "MessageSizeEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "MessageSizeEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			// MessageSize is bound as Int32, so a size in the row has to fit that range.
 			idx = cmd.Parameters.Add(Parameters.MessageSize);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "MessageSize";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "MessageSize";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.StatusActionEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "StatusActionEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "StatusActionEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.StatusAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "StatusAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "StatusAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.FlagStatusActionEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "FlagStatusActionEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "FlagStatusActionEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.FlagStatusAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "FlagStatusAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "FlagStatusAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ImportanceActionEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ImportanceActionEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ImportanceActionEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ImportanceAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ImportanceAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ImportanceAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ModifyCategoryEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ModifyCategoryEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ModifyCategoryEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ModifyCategoryType);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ModifyCategoryType";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ModifyCategoryType";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ModifyCategory);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ModifyCategory";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ModifyCategory";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ModifySubjectEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ModifySubjectEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ModifySubjectEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ModifySubjectType);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ModifySubjectType";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ModifySubjectType";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ModifySubject);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ModifySubject";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ModifySubject";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ForwardEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ForwardEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ForwardEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ForwardAddress);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ForwardAddress";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ForwardAddress";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ReplyActionEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ReplyActionEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ReplyActionEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ReplyAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ReplyAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ReplyAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ReplyID);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ReplyID";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ReplyID";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ExportActionEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ExportActionEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ExportActionEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ExportType);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ExportType";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ExportType";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.ExportFolder);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "ExportFolder";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "ExportFolder";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.AttachmentActionEnable);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "AttachmentActionEnable";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "AttachmentActionEnable";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.AttachmentAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "AttachmentAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "AttachmentAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.AttachmentFolder);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "AttachmentFolder";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "AttachmentFolder";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.PrintAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "PrintAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "PrintAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.CopyAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "CopyAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "CopyAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.EntryIDCopy);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "EntryIDCopy";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "EntryIDCopy";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.StoreIDCopy);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "StoreIDCopy";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "StoreIDCopy";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.MoveAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "MoveAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "MoveAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.EntryIDMove);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "EntryIDMove";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "EntryIDMove";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.StoreIDMove);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "StoreIDMove";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "StoreIDMove";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.AlertAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "AlertAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "AlertAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.AlertMessage);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "AlertMessage";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "AlertMessage";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.SoundAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "SoundAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "SoundAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.SoundFile);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "SoundFile";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "SoundFile";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleRunMode);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleRunMode";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleRunMode";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			// The seven day flags and the time window that follows store the rule's schedule. They
 			// are bound column by column, in week order from Monday to Sunday.
 			idx = cmd.Parameters.Add(Parameters.RuleDayMon);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleDayMon";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleDayMon";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleDayTue);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleDayTue";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleDayTue";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleDayWed);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleDayWed";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleDayWed";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleDayThu);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleDayThu";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleDayThu";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleDayFri);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleDayFri";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleDayFri";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleDaySat);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleDaySat";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleDaySat";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleDaySun);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleDaySun";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleDaySun";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleTimeFrom);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleTimeFrom";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleTimeFrom";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.RuleTimeTo);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "RuleTimeTo";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "RuleTimeTo";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.CcAddress);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "CcAddress";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "CcAddress";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.HeaderClause);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "HeaderClause";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "HeaderClause";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.Header);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "Header";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "Header";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.DeleteAction);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "DeleteAction";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "DeleteAction";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			idx = cmd.Parameters.Add(Parameters.DeleteType);
-			((DbParameter)cmd.Parameters[idx]).SourceColumn = "DeleteType";
-			((DbParameter)cmd.Parameters[idx]).SourceVersion = System.Data.DataRowVersion.Current;
+			cmd.Parameters[idx].SourceColumn = "DeleteType";
+			cmd.Parameters[idx].SourceVersion = System.Data.DataRowVersion.Current;
 
 			// Returned as IDbCommand even though a SQLiteCommand went in. Callers that need
 			// SQLite-specific members have to cast it back.

@@ -34,59 +34,59 @@ namespace BelveNex
 			// Active starts true while every action flag below starts false. A fresh row is
 			// therefore active but has no action switched on.
 			dataTable.Columns["Active"].DefaultValue = true;
-			// Integer defaults are cast to Int32 so the default's type matches the columns read
+			// Integer defaults are Int32 values, so the default's type matches the columns read
 			// through Getint.
-			dataTable.Columns["RuleType"].DefaultValue = (System.Int32)0;
-			dataTable.Columns["SortID"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["RuleType"].DefaultValue = 0;
+			dataTable.Columns["SortID"].DefaultValue = 0;
 			dataTable.Columns["SourceFolder"].DefaultValue = "";
 			dataTable.Columns["SrcEntryID"].DefaultValue = "";
 			dataTable.Columns["SrcStoreID"].DefaultValue = "";
 			dataTable.Columns["FromAddress"].DefaultValue = "";
 			dataTable.Columns["ToAddress"].DefaultValue = "";
 			dataTable.Columns["WhereIamEnable"].DefaultValue = false;
-			dataTable.Columns["WhereIam"].DefaultValue = (System.Int32)0;
-			dataTable.Columns["SubjectClause"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["WhereIam"].DefaultValue = 0;
+			dataTable.Columns["SubjectClause"].DefaultValue = 0;
 			dataTable.Columns["Subject"].DefaultValue = "";
-			dataTable.Columns["MessageClause"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["MessageClause"].DefaultValue = 0;
 			dataTable.Columns["Message"].DefaultValue = "";
-			dataTable.Columns["CategoryClause"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["CategoryClause"].DefaultValue = 0;
 			dataTable.Columns["Category"].DefaultValue = "";
 			// Importance, Status and MsgAgeID default to non-zero values. These are what a new row
 			// holds until set, so changing one changes every rule created through AddNew.
-			dataTable.Columns["Importance"].DefaultValue = (System.Int32)3;
-			dataTable.Columns["Status"].DefaultValue = (System.Int32)2;
-			dataTable.Columns["FlagStatus"].DefaultValue = (System.Int32)0;
-			dataTable.Columns["LastVerb"].DefaultValue = (System.Int32)0;
-			dataTable.Columns["MsgAgeID"].DefaultValue = (System.Int32)13;
-			dataTable.Columns["AttachmentStatus"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["Importance"].DefaultValue = 3;
+			dataTable.Columns["Status"].DefaultValue = 2;
+			dataTable.Columns["FlagStatus"].DefaultValue = 0;
+			dataTable.Columns["LastVerb"].DefaultValue = 0;
+			dataTable.Columns["MsgAgeID"].DefaultValue = 13;
+			dataTable.Columns["AttachmentStatus"].DefaultValue = 0;
 			dataTable.Columns["MessageSizeEnable"].DefaultValue = false;
-			dataTable.Columns["MessageSize"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["MessageSize"].DefaultValue = 0;
 			dataTable.Columns["StatusActionEnable"].DefaultValue = false;
-			dataTable.Columns["StatusAction"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["StatusAction"].DefaultValue = 0;
 			dataTable.Columns["FlagStatusActionEnable"].DefaultValue = false;
 			// FlagStatusAction, ImportanceAction, ModifyCategoryType, ModifySubjectType,
 			// ReplyAction, AttachmentAction and DeleteType default to 1, while their enable or
 			// action flags default to false. The selected value is already in place when the flag
 			// is turned on.
-			dataTable.Columns["FlagStatusAction"].DefaultValue = (System.Int32)1;
+			dataTable.Columns["FlagStatusAction"].DefaultValue = 1;
 			dataTable.Columns["ImportanceActionEnable"].DefaultValue = false;
-			dataTable.Columns["ImportanceAction"].DefaultValue = (System.Int32)1;
+			dataTable.Columns["ImportanceAction"].DefaultValue = 1;
 			dataTable.Columns["ModifyCategoryEnable"].DefaultValue = false;
-			dataTable.Columns["ModifyCategoryType"].DefaultValue = (System.Int32)1;
+			dataTable.Columns["ModifyCategoryType"].DefaultValue = 1;
 			dataTable.Columns["ModifyCategory"].DefaultValue = "";
 			dataTable.Columns["ModifySubjectEnable"].DefaultValue = false;
-			dataTable.Columns["ModifySubjectType"].DefaultValue = (System.Int32)1;
+			dataTable.Columns["ModifySubjectType"].DefaultValue = 1;
 			dataTable.Columns["ModifySubject"].DefaultValue = "";
 			dataTable.Columns["ForwardEnable"].DefaultValue = false;
 			dataTable.Columns["ForwardAddress"].DefaultValue = "";
 			dataTable.Columns["ReplyActionEnable"].DefaultValue = false;
-			dataTable.Columns["ReplyAction"].DefaultValue = (System.Int32)1;
-			dataTable.Columns["ReplyID"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["ReplyAction"].DefaultValue = 1;
+			dataTable.Columns["ReplyID"].DefaultValue = 0;
 			dataTable.Columns["ExportActionEnable"].DefaultValue = false;
-			dataTable.Columns["ExportType"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["ExportType"].DefaultValue = 0;
 			dataTable.Columns["ExportFolder"].DefaultValue = "";
 			dataTable.Columns["AttachmentActionEnable"].DefaultValue = false;
-			dataTable.Columns["AttachmentAction"].DefaultValue = (System.Int32)1;
+			dataTable.Columns["AttachmentAction"].DefaultValue = 1;
 			dataTable.Columns["AttachmentFolder"].DefaultValue = "";
 			dataTable.Columns["PrintAction"].DefaultValue = false;
 			dataTable.Columns["CopyAction"].DefaultValue = false;
@@ -99,7 +99,7 @@ namespace BelveNex
 			dataTable.Columns["AlertMessage"].DefaultValue = "";
 			dataTable.Columns["SoundAction"].DefaultValue = false;
 			dataTable.Columns["SoundFile"].DefaultValue = "";
-			dataTable.Columns["RuleRunMode"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["RuleRunMode"].DefaultValue = 0;
 			// The seven day flags are separate boolean columns, all false on a new row.
 			// RuleTimeFrom and RuleTimeTo are stored as text, empty by default.
 			dataTable.Columns["RuleDayMon"].DefaultValue = false;
@@ -112,10 +112,10 @@ namespace BelveNex
 			dataTable.Columns["RuleTimeFrom"].DefaultValue = "";
 			dataTable.Columns["RuleTimeTo"].DefaultValue = "";
 			dataTable.Columns["CcAddress"].DefaultValue = "";
-			dataTable.Columns["HeaderClause"].DefaultValue = (System.Int32)0;
+			dataTable.Columns["HeaderClause"].DefaultValue = 0;
 			dataTable.Columns["Header"].DefaultValue = "";
 			dataTable.Columns["DeleteAction"].DefaultValue = false;
-			dataTable.Columns["DeleteType"].DefaultValue = (System.Int32)1;
+			dataTable.Columns["DeleteType"].DefaultValue = 1;
 		}
 
 		public override void AddNew()
