@@ -17,10 +17,8 @@ namespace BelveNex
 			{
 				get
 				{
-					// The cast to object makes this a plain reference check. Any == operator the
-					// parameter type may define is skipped, so only a missing instance triggers
-					// creation.
-					if((object)_MoveFolderCreateMode_W == null)
+					// Only a missing instance triggers creation.
+					if(_MoveFolderCreateMode_W == null)
 					{
 						// Reading from TearOff both creates the parameter and registers it with
 						// the query. That is why the result must be cached: a second read of
@@ -35,7 +33,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_CopyFolderAutoCreate_W == null)
+					if(_CopyFolderAutoCreate_W == null)
 					{
 						_CopyFolderAutoCreate_W = TearOff.CopyFolderAutoCreate;
 					}
@@ -47,7 +45,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_CopyFolderCreateMode_W == null)
+					if(_CopyFolderCreateMode_W == null)
 					{
 						_CopyFolderCreateMode_W = TearOff.CopyFolderCreateMode;
 					}
@@ -59,7 +57,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_SentOnBehalf_W == null)
+					if(_SentOnBehalf_W == null)
 					{
 						_SentOnBehalf_W = TearOff.SentOnBehalf;
 					}
@@ -71,7 +69,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_AlertType_W == null)
+					if(_AlertType_W == null)
 					{
 						_AlertType_W = TearOff.AlertType;
 					}
@@ -83,7 +81,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_ProcessNewerOnly_W == null)
+					if(_ProcessNewerOnly_W == null)
 					{
 						_ProcessNewerOnly_W = TearOff.ProcessNewerOnly;
 					}
@@ -95,7 +93,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_LastExecutionTime_W == null)
+					if(_LastExecutionTime_W == null)
 					{
 						_LastExecutionTime_W = TearOff.LastExecutionTime;
 					}
@@ -107,7 +105,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_FoldersOutOfSync_W == null)
+					if(_FoldersOutOfSync_W == null)
 					{
 						_FoldersOutOfSync_W = TearOff.FoldersOutOfSync;
 					}
@@ -119,7 +117,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_RecurseSubFolders_W == null)
+					if(_RecurseSubFolders_W == null)
 					{
 						_RecurseSubFolders_W = TearOff.RecurseSubFolders;
 					}
@@ -131,7 +129,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_ExecuteMacroEnable_W == null)
+					if(_ExecuteMacroEnable_W == null)
 					{
 						_ExecuteMacroEnable_W = TearOff.ExecuteMacroEnable;
 					}
@@ -143,7 +141,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_MacroName_W == null)
+					if(_MacroName_W == null)
 					{
 						_MacroName_W = TearOff.MacroName;
 					}
@@ -155,7 +153,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_RunProgramEnable_W == null)
+					if(_RunProgramEnable_W == null)
 					{
 						_RunProgramEnable_W = TearOff.RunProgramEnable;
 					}
@@ -167,7 +165,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_RunProgramName_W == null)
+					if(_RunProgramName_W == null)
 					{
 						_RunProgramName_W = TearOff.RunProgramName;
 					}
@@ -179,7 +177,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_RunProgramArgs_W == null)
+					if(_RunProgramArgs_W == null)
 					{
 						_RunProgramArgs_W = TearOff.RunProgramArgs;
 					}
@@ -191,7 +189,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_RunProgramAddAddresses_W == null)
+					if(_RunProgramAddAddresses_W == null)
 					{
 						_RunProgramAddAddresses_W = TearOff.RunProgramAddAddresses;
 					}
@@ -203,7 +201,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_RunProgramEmailSep_W == null)
+					if(_RunProgramEmailSep_W == null)
 					{
 						_RunProgramEmailSep_W = TearOff.RunProgramEmailSep;
 					}
@@ -215,7 +213,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_ReplyTemplateID_W == null)
+					if(_ReplyTemplateID_W == null)
 					{
 						_ReplyTemplateID_W = TearOff.ReplyTemplateID;
 					}
@@ -227,7 +225,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_ForwardTemplateID_W == null)
+					if(_ForwardTemplateID_W == null)
 					{
 						_ForwardTemplateID_W = TearOff.ForwardTemplateID;
 					}
@@ -239,7 +237,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_ComposeTemplateID_W == null)
+					if(_ComposeTemplateID_W == null)
 					{
 						_ComposeTemplateID_W = TearOff.ComposeTemplateID;
 					}
@@ -251,7 +249,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_SendMessageEnable_W == null)
+					if(_SendMessageEnable_W == null)
 					{
 						_SendMessageEnable_W = TearOff.SendMessageEnable;
 					}
@@ -263,7 +261,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_SendMessageTo_W == null)
+					if(_SendMessageTo_W == null)
 					{
 						_SendMessageTo_W = TearOff.SendMessageTo;
 					}
@@ -275,7 +273,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_SendMessageCc_W == null)
+					if(_SendMessageCc_W == null)
 					{
 						_SendMessageCc_W = TearOff.SendMessageCc;
 					}
@@ -287,7 +285,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_SendMessageBcc_W == null)
+					if(_SendMessageBcc_W == null)
 					{
 						_SendMessageBcc_W = TearOff.SendMessageBcc;
 					}
@@ -299,7 +297,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_PrintAttachments_W == null)
+					if(_PrintAttachments_W == null)
 					{
 						_PrintAttachments_W = TearOff.PrintAttachments;
 					}
@@ -311,7 +309,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_PrintAttachmentScope_W == null)
+					if(_PrintAttachmentScope_W == null)
 					{
 						_PrintAttachmentScope_W = TearOff.PrintAttachmentScope;
 					}
@@ -323,7 +321,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_PrintAttachmentExt_W == null)
+					if(_PrintAttachmentExt_W == null)
 					{
 						_PrintAttachmentExt_W = TearOff.PrintAttachmentExt;
 					}
@@ -335,7 +333,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_PrintAttachmentSpecific_W == null)
+					if(_PrintAttachmentSpecific_W == null)
 					{
 						_PrintAttachmentSpecific_W = TearOff.PrintAttachmentSpecific;
 					}
@@ -347,7 +345,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_PrintNoMessageBody_W == null)
+					if(_PrintNoMessageBody_W == null)
 					{
 						_PrintNoMessageBody_W = TearOff.PrintNoMessageBody;
 					}
@@ -359,7 +357,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_StopProcessingAction_W == null)
+					if(_StopProcessingAction_W == null)
 					{
 						_StopProcessingAction_W = TearOff.StopProcessingAction;
 					}
@@ -371,7 +369,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_PropertyMatchType_W == null)
+					if(_PropertyMatchType_W == null)
 					{
 						_PropertyMatchType_W = TearOff.PropertyMatchType;
 					}
@@ -383,7 +381,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_DupSenderName_W == null)
+					if(_DupSenderName_W == null)
 					{
 						_DupSenderName_W = TearOff.DupSenderName;
 					}
@@ -395,7 +393,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_DupSendTime_W == null)
+					if(_DupSendTime_W == null)
 					{
 						_DupSendTime_W = TearOff.DupSendTime;
 					}
@@ -407,7 +405,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_DupReceiveTime_W == null)
+					if(_DupReceiveTime_W == null)
 					{
 						_DupReceiveTime_W = TearOff.DupReceiveTime;
 					}
@@ -419,7 +417,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_DupSubject_W == null)
+					if(_DupSubject_W == null)
 					{
 						_DupSubject_W = TearOff.DupSubject;
 					}
@@ -431,7 +429,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_DupMessageBody_W == null)
+					if(_DupMessageBody_W == null)
 					{
 						_DupMessageBody_W = TearOff.DupMessageBody;
 					}
@@ -443,7 +441,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_DupRecipients_W == null)
+					if(_DupRecipients_W == null)
 					{
 						_DupRecipients_W = TearOff.DupRecipients;
 					}
@@ -455,7 +453,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_DupMessageID_W == null)
+					if(_DupMessageID_W == null)
 					{
 						_DupMessageID_W = TearOff.DupMessageID;
 					}
@@ -467,7 +465,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_DupAttachments_W == null)
+					if(_DupAttachments_W == null)
 					{
 						_DupAttachments_W = TearOff.DupAttachments;
 					}
@@ -479,7 +477,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_HasExceptions_W == null)
+					if(_HasExceptions_W == null)
 					{
 						_HasExceptions_W = TearOff.HasExceptions;
 					}
@@ -491,7 +489,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_FromDate_W == null)
+					if(_FromDate_W == null)
 					{
 						_FromDate_W = TearOff.FromDate;
 					}
@@ -503,7 +501,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_ToDate_W == null)
+					if(_ToDate_W == null)
 					{
 						_ToDate_W = TearOff.ToDate;
 					}
@@ -515,7 +513,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_RuleCounterID_W == null)
+					if(_RuleCounterID_W == null)
 					{
 						_RuleCounterID_W = TearOff.RuleCounterID;
 					}
@@ -527,7 +525,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_ModifyCountersEnable_W == null)
+					if(_ModifyCountersEnable_W == null)
 					{
 						_ModifyCountersEnable_W = TearOff.ModifyCountersEnable;
 					}
@@ -539,7 +537,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_Favorite_W == null)
+					if(_Favorite_W == null)
 					{
 						_Favorite_W = TearOff.Favorite;
 					}
@@ -551,7 +549,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_FromAddressDynamic_W == null)
+					if(_FromAddressDynamic_W == null)
 					{
 						_FromAddressDynamic_W = TearOff.FromAddressDynamic;
 					}
@@ -563,7 +561,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_ToAddressDynamic_W == null)
+					if(_ToAddressDynamic_W == null)
 					{
 						_ToAddressDynamic_W = TearOff.ToAddressDynamic;
 					}
@@ -575,7 +573,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_CcAddressDynamic_W == null)
+					if(_CcAddressDynamic_W == null)
 					{
 						_CcAddressDynamic_W = TearOff.CcAddressDynamic;
 					}

@@ -254,11 +254,9 @@ namespace BelveNex
 			{
 				get
 				{
-					// The cast to object makes this a plain reference check, so any == operator
-					// that WhereParameter may define is bypassed and only a truly unset field
-					// counts as missing. Every property below uses the same cast for the same
-					// reason.
-					if((object)_RuleID_W == null)
+					// Only a truly unset field counts as missing. Every property below uses the
+					// same check.
+					if(_RuleID_W == null)
 					{
 						// The parameter is taken from TearOff once and then kept. Every later read
 						// of RuleID returns that same object, so an operator or value set through
@@ -278,7 +276,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_RuleGroupID_W == null)
+					if(_RuleGroupID_W == null)
 					{
 						_RuleGroupID_W = TearOff.RuleGroupID;
 					}
@@ -293,7 +291,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_RuleName_W == null)
+					if(_RuleName_W == null)
 					{
 						_RuleName_W = TearOff.RuleName;
 					}
@@ -308,7 +306,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_Active_W == null)
+					if(_Active_W == null)
 					{
 						_Active_W = TearOff.Active;
 					}
@@ -323,7 +321,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_RuleType_W == null)
+					if(_RuleType_W == null)
 					{
 						_RuleType_W = TearOff.RuleType;
 					}
@@ -338,7 +336,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_SortID_W == null)
+					if(_SortID_W == null)
 					{
 						_SortID_W = TearOff.SortID;
 					}
@@ -353,7 +351,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_SourceFolderPath_W == null)
+					if(_SourceFolderPath_W == null)
 					{
 						_SourceFolderPath_W = TearOff.SourceFolderPath;
 					}
@@ -368,7 +366,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_SrcEntryID_W == null)
+					if(_SrcEntryID_W == null)
 					{
 						_SrcEntryID_W = TearOff.SrcEntryID;
 					}
@@ -383,7 +381,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_SrcStoreID_W == null)
+					if(_SrcStoreID_W == null)
 					{
 						_SrcStoreID_W = TearOff.SrcStoreID;
 					}
@@ -398,7 +396,7 @@ namespace BelveNex
 			{
 				get
 				{
-					if((object)_FromAddress_W == null)
+					if(_FromAddress_W == null)
 					{
 						_FromAddress_W = TearOff.FromAddress;
 					}

@@ -22,10 +22,9 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        // The parameter object is cast to IDataParameter so this constructor
-                        // overload takes it; the string is the column name that goes into the
-                        // generated aggregate.
-                        AggregateParameter param = new AggregateParameter("DupRecipients", (IDataParameter)_Rules7.Parameters.DupRecipients);
+                        // The string is the column name that goes into the generated
+                        // aggregate.
+                        AggregateParameter param = new AggregateParameter("DupRecipients", _Rules7.Parameters.DupRecipients);
 						// This registration is a side effect of a property read; a debugger watch
 						// or a stray read also changes the query.
 						_clause._entity.Query.AddAggregateParameter(param);				
@@ -42,7 +41,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("DupMessageID", (IDataParameter)_Rules7.Parameters.DupMessageID);
+                        AggregateParameter param = new AggregateParameter("DupMessageID", _Rules7.Parameters.DupMessageID);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		
@@ -53,7 +52,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("DupAttachments", (IDataParameter)_Rules7.Parameters.DupAttachments);
+                        AggregateParameter param = new AggregateParameter("DupAttachments", _Rules7.Parameters.DupAttachments);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		
@@ -64,7 +63,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("HasExceptions", (IDataParameter)_Rules7.Parameters.HasExceptions);
+                        AggregateParameter param = new AggregateParameter("HasExceptions", _Rules7.Parameters.HasExceptions);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		
@@ -79,7 +78,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("FromDate", (IDataParameter)_Rules7.Parameters.FromDate);
+                        AggregateParameter param = new AggregateParameter("FromDate", _Rules7.Parameters.FromDate);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		
@@ -90,7 +89,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("ToDate", (IDataParameter)_Rules7.Parameters.ToDate);
+                        AggregateParameter param = new AggregateParameter("ToDate", _Rules7.Parameters.ToDate);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		
@@ -105,7 +104,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("RuleCounterID", (IDataParameter)_Rules7.Parameters.RuleCounterID);
+                        AggregateParameter param = new AggregateParameter("RuleCounterID", _Rules7.Parameters.RuleCounterID);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		
@@ -116,7 +115,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("ModifyCountersEnable", (IDataParameter)_Rules7.Parameters.ModifyCountersEnable);
+                        AggregateParameter param = new AggregateParameter("ModifyCountersEnable", _Rules7.Parameters.ModifyCountersEnable);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		
@@ -127,7 +126,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("Favorite", (IDataParameter)_Rules7.Parameters.Favorite);
+                        AggregateParameter param = new AggregateParameter("Favorite", _Rules7.Parameters.Favorite);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		
@@ -138,7 +137,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("FromAddressDynamic", (IDataParameter)_Rules7.Parameters.FromAddressDynamic);
+                        AggregateParameter param = new AggregateParameter("FromAddressDynamic", _Rules7.Parameters.FromAddressDynamic);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		
@@ -149,7 +148,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("ToAddressDynamic", (IDataParameter)_Rules7.Parameters.ToAddressDynamic);
+                        AggregateParameter param = new AggregateParameter("ToAddressDynamic", _Rules7.Parameters.ToAddressDynamic);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		
@@ -160,7 +159,7 @@ namespace BelveNex
 				{				
 					get 
                     {
-                        AggregateParameter param = new AggregateParameter("CcAddressDynamic", (IDataParameter)_Rules7.Parameters.CcAddressDynamic);
+                        AggregateParameter param = new AggregateParameter("CcAddressDynamic", _Rules7.Parameters.CcAddressDynamic);
 						_clause._entity.Query.AddAggregateParameter(param); 				
 						return param;
 					}		

@@ -33,209 +33,209 @@ namespace BelveNex
 		/// </summary>
 		protected override void SetColumnDefaults(DataTable dataTable)
 		{
-			// Each value is cast to its column's type because DataColumn.DefaultValue has to
+			// Each value has the type of its column because DataColumn.DefaultValue has to
 			// convert to the column's DataType, and a value that cannot convert makes the setter
 			// throw. Text columns start as empty strings rather than DBNull, so every string field
 			// of a new row holds "".
-			dataTable.Columns["RuleGroupID"].DefaultValue = ((int)(0));
-			dataTable.Columns["RuleName"].DefaultValue = ((string)(""));
+			dataTable.Columns["RuleGroupID"].DefaultValue = 0;
+			dataTable.Columns["RuleName"].DefaultValue = "";
 			// New rules start active, unlike the action and exception flags below, which all start
 			// false.
-			dataTable.Columns["Active"].DefaultValue = ((bool)(true));
-			dataTable.Columns["RuleType"].DefaultValue = ((int)(0));
-			dataTable.Columns["SortID"].DefaultValue = ((int)(0));
-			dataTable.Columns["SourceFolderPath"].DefaultValue = ((string)(""));
-			dataTable.Columns["SrcEntryID"].DefaultValue = ((string)(""));
-			dataTable.Columns["SrcStoreID"].DefaultValue = ((string)(""));
-			dataTable.Columns["FromAddress"].DefaultValue = ((string)(""));
-			dataTable.Columns["ToAddress"].DefaultValue = ((string)(""));
-			dataTable.Columns["OnlyToMe"].DefaultValue = ((bool)(false));
-			dataTable.Columns["SubjectClause"].DefaultValue = ((int)(0));
-			dataTable.Columns["Subject"].DefaultValue = ((string)(""));
-			dataTable.Columns["MessageClause"].DefaultValue = ((int)(0));
-			dataTable.Columns["Message"].DefaultValue = ((string)(""));
-			dataTable.Columns["CategoryClause"].DefaultValue = ((int)(0));
-			dataTable.Columns["Category"].DefaultValue = ((string)(""));
+			dataTable.Columns["Active"].DefaultValue = true;
+			dataTable.Columns["RuleType"].DefaultValue = 0;
+			dataTable.Columns["SortID"].DefaultValue = 0;
+			dataTable.Columns["SourceFolderPath"].DefaultValue = "";
+			dataTable.Columns["SrcEntryID"].DefaultValue = "";
+			dataTable.Columns["SrcStoreID"].DefaultValue = "";
+			dataTable.Columns["FromAddress"].DefaultValue = "";
+			dataTable.Columns["ToAddress"].DefaultValue = "";
+			dataTable.Columns["OnlyToMe"].DefaultValue = false;
+			dataTable.Columns["SubjectClause"].DefaultValue = 0;
+			dataTable.Columns["Subject"].DefaultValue = "";
+			dataTable.Columns["MessageClause"].DefaultValue = 0;
+			dataTable.Columns["Message"].DefaultValue = "";
+			dataTable.Columns["CategoryClause"].DefaultValue = 0;
+			dataTable.Columns["Category"].DefaultValue = "";
 			// Importance (3), Status (2), MsgAgeID (13) and AccountID (9999) are the
 			// condition-side int columns that do not start at zero. Changing any of these numbers
 			// alters every rule created afterwards; saved rules keep their values.
-			dataTable.Columns["Importance"].DefaultValue = ((int)(3));
-			dataTable.Columns["Status"].DefaultValue = ((int)(2));
-			dataTable.Columns["FlagStatus"].DefaultValue = ((int)(0));
-			dataTable.Columns["LastVerb"].DefaultValue = ((int)(0));
-			dataTable.Columns["MsgAgeID"].DefaultValue = ((int)(13));
-			dataTable.Columns["AttachmentStatus"].DefaultValue = ((int)(0));
-			dataTable.Columns["AttachmentName"].DefaultValue = ((string)(""));
-			dataTable.Columns["AttachmentExactMatch"].DefaultValue = ((bool)(false));
-			dataTable.Columns["AttachmentIgnoreCase"].DefaultValue = ((bool)(false));
-			dataTable.Columns["MessageSizeEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["MessageSizeLeast"].DefaultValue = ((int)(0));
-			dataTable.Columns["MessageSizeMost"].DefaultValue = ((int)(0));
-			dataTable.Columns["StatusActionEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["StatusAction"].DefaultValue = ((int)(0));
-			dataTable.Columns["FlagStatusActionEnable"].DefaultValue = ((bool)(false));
+			dataTable.Columns["Importance"].DefaultValue = 3;
+			dataTable.Columns["Status"].DefaultValue = 2;
+			dataTable.Columns["FlagStatus"].DefaultValue = 0;
+			dataTable.Columns["LastVerb"].DefaultValue = 0;
+			dataTable.Columns["MsgAgeID"].DefaultValue = 13;
+			dataTable.Columns["AttachmentStatus"].DefaultValue = 0;
+			dataTable.Columns["AttachmentName"].DefaultValue = "";
+			dataTable.Columns["AttachmentExactMatch"].DefaultValue = false;
+			dataTable.Columns["AttachmentIgnoreCase"].DefaultValue = false;
+			dataTable.Columns["MessageSizeEnable"].DefaultValue = false;
+			dataTable.Columns["MessageSizeLeast"].DefaultValue = 0;
+			dataTable.Columns["MessageSizeMost"].DefaultValue = 0;
+			dataTable.Columns["StatusActionEnable"].DefaultValue = false;
+			dataTable.Columns["StatusAction"].DefaultValue = 0;
+			dataTable.Columns["FlagStatusActionEnable"].DefaultValue = false;
 			// The type columns behind an on/off flag all start at 1, while their flags start
 			// false. These are FlagStatusAction, ImportanceAction, ModifyCategoryType,
 			// ReplyAction, AttachmentAction and DeleteType. A new rule has a type chosen but not
 			// switched on, so turning on the flag alone uses type 1.
-			dataTable.Columns["FlagStatusAction"].DefaultValue = ((int)(1));
-			dataTable.Columns["ImportanceActionEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ImportanceAction"].DefaultValue = ((int)(1));
-			dataTable.Columns["ModifyCategoryEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ModifyCategoryType"].DefaultValue = ((int)(1));
-			dataTable.Columns["ModifyCategory"].DefaultValue = ((string)(""));
-			dataTable.Columns["ModifySubjectEnable"].DefaultValue = ((bool)(false));
+			dataTable.Columns["FlagStatusAction"].DefaultValue = 1;
+			dataTable.Columns["ImportanceActionEnable"].DefaultValue = false;
+			dataTable.Columns["ImportanceAction"].DefaultValue = 1;
+			dataTable.Columns["ModifyCategoryEnable"].DefaultValue = false;
+			dataTable.Columns["ModifyCategoryType"].DefaultValue = 1;
+			dataTable.Columns["ModifyCategory"].DefaultValue = "";
+			dataTable.Columns["ModifySubjectEnable"].DefaultValue = false;
 			// The subject template starts as the literal text <SUBJECT> rather than as an empty
 			// string, while ModifySubjectEnable starts false.
-			dataTable.Columns["ModifySubject"].DefaultValue = ((string)("<SUBJECT>"));
-			dataTable.Columns["SubjectRemove"].DefaultValue = ((string)(""));
-			dataTable.Columns["ForwardEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ForwardAddress"].DefaultValue = ((string)(""));
-			dataTable.Columns["ReplyActionEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ReplyAction"].DefaultValue = ((int)(1));
-			dataTable.Columns["ReplyID"].DefaultValue = ((int)(0));
-			dataTable.Columns["ExportActionEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExportType"].DefaultValue = ((int)(0));
-			dataTable.Columns["ExportFolder"].DefaultValue = ((string)(""));
-			dataTable.Columns["AttachmentActionEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["AttachmentAction"].DefaultValue = ((int)(1));
-			dataTable.Columns["AttachmentFolder"].DefaultValue = ((string)(""));
-			dataTable.Columns["PrintAction"].DefaultValue = ((bool)(false));
-			dataTable.Columns["CopyAction"].DefaultValue = ((bool)(false));
-			dataTable.Columns["CopyFolderPath"].DefaultValue = ((string)(""));
-			dataTable.Columns["EntryIDCopy"].DefaultValue = ((string)(""));
-			dataTable.Columns["StoreIDCopy"].DefaultValue = ((string)(""));
-			dataTable.Columns["MoveAction"].DefaultValue = ((bool)(false));
-			dataTable.Columns["MoveFolderPath"].DefaultValue = ((string)(""));
-			dataTable.Columns["EntryIDMove"].DefaultValue = ((string)(""));
-			dataTable.Columns["StoreIDMove"].DefaultValue = ((string)(""));
-			dataTable.Columns["AlertAction"].DefaultValue = ((bool)(false));
-			dataTable.Columns["AlertMessage"].DefaultValue = ((string)(""));
-			dataTable.Columns["SoundAction"].DefaultValue = ((bool)(false));
-			dataTable.Columns["SoundFile"].DefaultValue = ((string)(""));
-			dataTable.Columns["RuleRunMode"].DefaultValue = ((int)(0));
+			dataTable.Columns["ModifySubject"].DefaultValue = "<SUBJECT>";
+			dataTable.Columns["SubjectRemove"].DefaultValue = "";
+			dataTable.Columns["ForwardEnable"].DefaultValue = false;
+			dataTable.Columns["ForwardAddress"].DefaultValue = "";
+			dataTable.Columns["ReplyActionEnable"].DefaultValue = false;
+			dataTable.Columns["ReplyAction"].DefaultValue = 1;
+			dataTable.Columns["ReplyID"].DefaultValue = 0;
+			dataTable.Columns["ExportActionEnable"].DefaultValue = false;
+			dataTable.Columns["ExportType"].DefaultValue = 0;
+			dataTable.Columns["ExportFolder"].DefaultValue = "";
+			dataTable.Columns["AttachmentActionEnable"].DefaultValue = false;
+			dataTable.Columns["AttachmentAction"].DefaultValue = 1;
+			dataTable.Columns["AttachmentFolder"].DefaultValue = "";
+			dataTable.Columns["PrintAction"].DefaultValue = false;
+			dataTable.Columns["CopyAction"].DefaultValue = false;
+			dataTable.Columns["CopyFolderPath"].DefaultValue = "";
+			dataTable.Columns["EntryIDCopy"].DefaultValue = "";
+			dataTable.Columns["StoreIDCopy"].DefaultValue = "";
+			dataTable.Columns["MoveAction"].DefaultValue = false;
+			dataTable.Columns["MoveFolderPath"].DefaultValue = "";
+			dataTable.Columns["EntryIDMove"].DefaultValue = "";
+			dataTable.Columns["StoreIDMove"].DefaultValue = "";
+			dataTable.Columns["AlertAction"].DefaultValue = false;
+			dataTable.Columns["AlertMessage"].DefaultValue = "";
+			dataTable.Columns["SoundAction"].DefaultValue = false;
+			dataTable.Columns["SoundFile"].DefaultValue = "";
+			dataTable.Columns["RuleRunMode"].DefaultValue = 0;
 			// All seven RuleDay flags start false and RuleTimeFrom and RuleTimeTo start empty, so
 			// a new rule has no day or time selected.
-			dataTable.Columns["RuleDayMon"].DefaultValue = ((bool)(false));
-			dataTable.Columns["RuleDayTue"].DefaultValue = ((bool)(false));
-			dataTable.Columns["RuleDayWed"].DefaultValue = ((bool)(false));
-			dataTable.Columns["RuleDayThu"].DefaultValue = ((bool)(false));
-			dataTable.Columns["RuleDayFri"].DefaultValue = ((bool)(false));
-			dataTable.Columns["RuleDaySat"].DefaultValue = ((bool)(false));
-			dataTable.Columns["RuleDaySun"].DefaultValue = ((bool)(false));
-			dataTable.Columns["RuleTimeFrom"].DefaultValue = ((string)(""));
-			dataTable.Columns["RuleTimeTo"].DefaultValue = ((string)(""));
-			dataTable.Columns["CcAddress"].DefaultValue = ((string)(""));
-			dataTable.Columns["HeaderClause"].DefaultValue = ((int)(0));
-			dataTable.Columns["Header"].DefaultValue = ((string)(""));
-			dataTable.Columns["OpenMessageAction"].DefaultValue = ((bool)(false));
-			dataTable.Columns["DeleteAction"].DefaultValue = ((bool)(false));
-			dataTable.Columns["DeleteType"].DefaultValue = ((int)(1));
-			dataTable.Columns["CreateNoteEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["CreateNoteText"].DefaultValue = ((string)(""));
-			dataTable.Columns["AccountID"].DefaultValue = ((int)(9999));
-			dataTable.Columns["AccountName"].DefaultValue = ((string)(""));
-			dataTable.Columns["MessageTypes"].DefaultValue = ((int)(0));
-			dataTable.Columns["MessageTypeIds"].DefaultValue = ((string)(""));
-			dataTable.Columns["CustomAgeDays"].DefaultValue = ((int)(0));
+			dataTable.Columns["RuleDayMon"].DefaultValue = false;
+			dataTable.Columns["RuleDayTue"].DefaultValue = false;
+			dataTable.Columns["RuleDayWed"].DefaultValue = false;
+			dataTable.Columns["RuleDayThu"].DefaultValue = false;
+			dataTable.Columns["RuleDayFri"].DefaultValue = false;
+			dataTable.Columns["RuleDaySat"].DefaultValue = false;
+			dataTable.Columns["RuleDaySun"].DefaultValue = false;
+			dataTable.Columns["RuleTimeFrom"].DefaultValue = "";
+			dataTable.Columns["RuleTimeTo"].DefaultValue = "";
+			dataTable.Columns["CcAddress"].DefaultValue = "";
+			dataTable.Columns["HeaderClause"].DefaultValue = 0;
+			dataTable.Columns["Header"].DefaultValue = "";
+			dataTable.Columns["OpenMessageAction"].DefaultValue = false;
+			dataTable.Columns["DeleteAction"].DefaultValue = false;
+			dataTable.Columns["DeleteType"].DefaultValue = 1;
+			dataTable.Columns["CreateNoteEnable"].DefaultValue = false;
+			dataTable.Columns["CreateNoteText"].DefaultValue = "";
+			dataTable.Columns["AccountID"].DefaultValue = 9999;
+			dataTable.Columns["AccountName"].DefaultValue = "";
+			dataTable.Columns["MessageTypes"].DefaultValue = 0;
+			dataTable.Columns["MessageTypeIds"].DefaultValue = "";
+			dataTable.Columns["CustomAgeDays"].DefaultValue = 0;
 			// RunOnceDays starts at 7, while the hour, minute and meridian parts start as empty
 			// strings. The time of day is held as three separate text columns, not as one time
 			// value.
-			dataTable.Columns["RunOnceDays"].DefaultValue = ((int)(7));
-			dataTable.Columns["RunOnceHour"].DefaultValue = ((string)(""));
-			dataTable.Columns["RunOnceMinute"].DefaultValue = ((string)(""));
-			dataTable.Columns["RunOnceMeridian"].DefaultValue = ((string)(""));
-			dataTable.Columns["QuickRun"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfInAddressbook"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfNotInAddressbook"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfInSafeSenders"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfNotInSafeSenders"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfDomainInSafeSenders"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfDomainNotInSafeSenders"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfInBlockedSenders"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfNotInBlockedSenders"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfDomainInBlockedSenders"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfDomainNotInBlockedSenders"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfFrom"].DefaultValue = ((string)(""));
-			dataTable.Columns["ExceptIfTo"].DefaultValue = ((string)(""));
-			dataTable.Columns["ExceptIfCc"].DefaultValue = ((string)(""));
-			dataTable.Columns["ExceptIfSubject"].DefaultValue = ((string)(""));
-			dataTable.Columns["ExceptIfMessage"].DefaultValue = ((string)(""));
-			dataTable.Columns["ExceptIfCategory"].DefaultValue = ((string)(""));
-			dataTable.Columns["ExceptIfHeader"].DefaultValue = ((string)(""));
-			dataTable.Columns["ExceptIfImportance"].DefaultValue = ((int)(0));
-			dataTable.Columns["ExceptIfFlagStatus"].DefaultValue = ((int)(0));
-			dataTable.Columns["ExceptIfFromEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfToEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfCcEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfSubjectEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfMessageEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfCategoryEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfHeaderEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfImportanceEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptIfFlagStatusEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExceptSubjectClause"].DefaultValue = ((int)(0));
-			dataTable.Columns["ExceptMessageClause"].DefaultValue = ((int)(0));
-			dataTable.Columns["ExceptHeaderClause"].DefaultValue = ((int)(0));
+			dataTable.Columns["RunOnceDays"].DefaultValue = 7;
+			dataTable.Columns["RunOnceHour"].DefaultValue = "";
+			dataTable.Columns["RunOnceMinute"].DefaultValue = "";
+			dataTable.Columns["RunOnceMeridian"].DefaultValue = "";
+			dataTable.Columns["QuickRun"].DefaultValue = false;
+			dataTable.Columns["ExceptIfInAddressbook"].DefaultValue = false;
+			dataTable.Columns["ExceptIfNotInAddressbook"].DefaultValue = false;
+			dataTable.Columns["ExceptIfInSafeSenders"].DefaultValue = false;
+			dataTable.Columns["ExceptIfNotInSafeSenders"].DefaultValue = false;
+			dataTable.Columns["ExceptIfDomainInSafeSenders"].DefaultValue = false;
+			dataTable.Columns["ExceptIfDomainNotInSafeSenders"].DefaultValue = false;
+			dataTable.Columns["ExceptIfInBlockedSenders"].DefaultValue = false;
+			dataTable.Columns["ExceptIfNotInBlockedSenders"].DefaultValue = false;
+			dataTable.Columns["ExceptIfDomainInBlockedSenders"].DefaultValue = false;
+			dataTable.Columns["ExceptIfDomainNotInBlockedSenders"].DefaultValue = false;
+			dataTable.Columns["ExceptIfFrom"].DefaultValue = "";
+			dataTable.Columns["ExceptIfTo"].DefaultValue = "";
+			dataTable.Columns["ExceptIfCc"].DefaultValue = "";
+			dataTable.Columns["ExceptIfSubject"].DefaultValue = "";
+			dataTable.Columns["ExceptIfMessage"].DefaultValue = "";
+			dataTable.Columns["ExceptIfCategory"].DefaultValue = "";
+			dataTable.Columns["ExceptIfHeader"].DefaultValue = "";
+			dataTable.Columns["ExceptIfImportance"].DefaultValue = 0;
+			dataTable.Columns["ExceptIfFlagStatus"].DefaultValue = 0;
+			dataTable.Columns["ExceptIfFromEnable"].DefaultValue = false;
+			dataTable.Columns["ExceptIfToEnable"].DefaultValue = false;
+			dataTable.Columns["ExceptIfCcEnable"].DefaultValue = false;
+			dataTable.Columns["ExceptIfSubjectEnable"].DefaultValue = false;
+			dataTable.Columns["ExceptIfMessageEnable"].DefaultValue = false;
+			dataTable.Columns["ExceptIfCategoryEnable"].DefaultValue = false;
+			dataTable.Columns["ExceptIfHeaderEnable"].DefaultValue = false;
+			dataTable.Columns["ExceptIfImportanceEnable"].DefaultValue = false;
+			dataTable.Columns["ExceptIfFlagStatusEnable"].DefaultValue = false;
+			dataTable.Columns["ExceptSubjectClause"].DefaultValue = 0;
+			dataTable.Columns["ExceptMessageClause"].DefaultValue = 0;
+			dataTable.Columns["ExceptHeaderClause"].DefaultValue = 0;
 			// SetFlagTo and FlagDueDateUnits default to words rather than numeric codes. New rules
 			// carry the exact text "Follow up" and "Hours".
-			dataTable.Columns["SetFlagTo"].DefaultValue = ((string)("Follow up"));
-			dataTable.Columns["FlagDueDateValue"].DefaultValue = ((int)(0));
-			dataTable.Columns["FlagDueDateUnits"].DefaultValue = ((string)("Hours"));
-			dataTable.Columns["FlagAddReminder"].DefaultValue = ((bool)(false));
-			dataTable.Columns["FlagReminderTime"].DefaultValue = ((string)(""));
-			dataTable.Columns["MoveFolderAutoCreate"].DefaultValue = ((bool)(false));
-			dataTable.Columns["MoveFolderCreateMode"].DefaultValue = ((int)(0));
-			dataTable.Columns["CopyFolderAutoCreate"].DefaultValue = ((bool)(false));
-			dataTable.Columns["CopyFolderCreateMode"].DefaultValue = ((int)(0));
-			dataTable.Columns["SentOnBehalf"].DefaultValue = ((bool)(false));
-			dataTable.Columns["AlertType"].DefaultValue = ((int)(0));
+			dataTable.Columns["SetFlagTo"].DefaultValue = "Follow up";
+			dataTable.Columns["FlagDueDateValue"].DefaultValue = 0;
+			dataTable.Columns["FlagDueDateUnits"].DefaultValue = "Hours";
+			dataTable.Columns["FlagAddReminder"].DefaultValue = false;
+			dataTable.Columns["FlagReminderTime"].DefaultValue = "";
+			dataTable.Columns["MoveFolderAutoCreate"].DefaultValue = false;
+			dataTable.Columns["MoveFolderCreateMode"].DefaultValue = 0;
+			dataTable.Columns["CopyFolderAutoCreate"].DefaultValue = false;
+			dataTable.Columns["CopyFolderCreateMode"].DefaultValue = 0;
+			dataTable.Columns["SentOnBehalf"].DefaultValue = false;
+			dataTable.Columns["AlertType"].DefaultValue = 0;
 			// ProcessNewerOnly is one of the few flags that start true, alongside Active and three
 			// of the Dup flags.
-			dataTable.Columns["ProcessNewerOnly"].DefaultValue = ((bool)(true));
-			dataTable.Columns["LastExecutionTime"].DefaultValue = ((string)(""));
-			dataTable.Columns["FoldersOutOfSync"].DefaultValue = ((bool)(false));
-			dataTable.Columns["RecurseSubFolders"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ExecuteMacroEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["MacroName"].DefaultValue = ((string)(""));
-			dataTable.Columns["RunProgramEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["RunProgramName"].DefaultValue = ((string)(""));
-			dataTable.Columns["RunProgramArgs"].DefaultValue = ((string)(""));
-			dataTable.Columns["RunProgramAddAddresses"].DefaultValue = ((bool)(false));
-			dataTable.Columns["RunProgramEmailSep"].DefaultValue = ((string)(""));
-			dataTable.Columns["ReplyTemplateID"].DefaultValue = ((int)(0));
-			dataTable.Columns["ForwardTemplateID"].DefaultValue = ((int)(0));
-			dataTable.Columns["ComposeTemplateID"].DefaultValue = ((int)(0));
-			dataTable.Columns["SendMessageEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["SendMessageTo"].DefaultValue = ((string)(""));
-			dataTable.Columns["SendMessageCc"].DefaultValue = ((string)(""));
-			dataTable.Columns["SendMessageBcc"].DefaultValue = ((string)(""));
-			dataTable.Columns["PrintAttachments"].DefaultValue = ((bool)(false));
-			dataTable.Columns["PrintAttachmentScope"].DefaultValue = ((int)(0));
-			dataTable.Columns["PrintAttachmentExt"].DefaultValue = ((string)(""));
-			dataTable.Columns["PrintAttachmentSpecific"].DefaultValue = ((string)(""));
-			dataTable.Columns["PrintNoMessageBody"].DefaultValue = ((bool)(false));
-			dataTable.Columns["StopProcessingAction"].DefaultValue = ((bool)(false));
-			dataTable.Columns["PropertyMatchType"].DefaultValue = ((int)(0));
+			dataTable.Columns["ProcessNewerOnly"].DefaultValue = true;
+			dataTable.Columns["LastExecutionTime"].DefaultValue = "";
+			dataTable.Columns["FoldersOutOfSync"].DefaultValue = false;
+			dataTable.Columns["RecurseSubFolders"].DefaultValue = false;
+			dataTable.Columns["ExecuteMacroEnable"].DefaultValue = false;
+			dataTable.Columns["MacroName"].DefaultValue = "";
+			dataTable.Columns["RunProgramEnable"].DefaultValue = false;
+			dataTable.Columns["RunProgramName"].DefaultValue = "";
+			dataTable.Columns["RunProgramArgs"].DefaultValue = "";
+			dataTable.Columns["RunProgramAddAddresses"].DefaultValue = false;
+			dataTable.Columns["RunProgramEmailSep"].DefaultValue = "";
+			dataTable.Columns["ReplyTemplateID"].DefaultValue = 0;
+			dataTable.Columns["ForwardTemplateID"].DefaultValue = 0;
+			dataTable.Columns["ComposeTemplateID"].DefaultValue = 0;
+			dataTable.Columns["SendMessageEnable"].DefaultValue = false;
+			dataTable.Columns["SendMessageTo"].DefaultValue = "";
+			dataTable.Columns["SendMessageCc"].DefaultValue = "";
+			dataTable.Columns["SendMessageBcc"].DefaultValue = "";
+			dataTable.Columns["PrintAttachments"].DefaultValue = false;
+			dataTable.Columns["PrintAttachmentScope"].DefaultValue = 0;
+			dataTable.Columns["PrintAttachmentExt"].DefaultValue = "";
+			dataTable.Columns["PrintAttachmentSpecific"].DefaultValue = "";
+			dataTable.Columns["PrintNoMessageBody"].DefaultValue = false;
+			dataTable.Columns["StopProcessingAction"].DefaultValue = false;
+			dataTable.Columns["PropertyMatchType"].DefaultValue = 0;
 			// Among the Dup match flags, only sender name, subject and recipients start true. Send
 			// time, receive time, message body, message ID and attachments start false.
-			dataTable.Columns["DupSenderName"].DefaultValue = ((bool)(true));
-			dataTable.Columns["DupSendTime"].DefaultValue = ((bool)(false));
-			dataTable.Columns["DupReceiveTime"].DefaultValue = ((bool)(false));
-			dataTable.Columns["DupSubject"].DefaultValue = ((bool)(true));
-			dataTable.Columns["DupMessageBody"].DefaultValue = ((bool)(false));
-			dataTable.Columns["DupRecipients"].DefaultValue = ((bool)(true));
-			dataTable.Columns["DupMessageID"].DefaultValue = ((bool)(false));
-			dataTable.Columns["DupAttachments"].DefaultValue = ((bool)(false));
-			dataTable.Columns["HasExceptions"].DefaultValue = ((bool)(false));
-			dataTable.Columns["FromDate"].DefaultValue = ((string)(""));
-			dataTable.Columns["ToDate"].DefaultValue = ((string)(""));
-			dataTable.Columns["RuleCounterID"].DefaultValue = ((int)(0));
-			dataTable.Columns["ModifyCountersEnable"].DefaultValue = ((bool)(false));
-			dataTable.Columns["Favorite"].DefaultValue = ((bool)(false));
-			dataTable.Columns["FromAddressDynamic"].DefaultValue = ((bool)(false));
-			dataTable.Columns["ToAddressDynamic"].DefaultValue = ((bool)(false));
-			dataTable.Columns["CcAddressDynamic"].DefaultValue = ((bool)(false));
+			dataTable.Columns["DupSenderName"].DefaultValue = true;
+			dataTable.Columns["DupSendTime"].DefaultValue = false;
+			dataTable.Columns["DupReceiveTime"].DefaultValue = false;
+			dataTable.Columns["DupSubject"].DefaultValue = true;
+			dataTable.Columns["DupMessageBody"].DefaultValue = false;
+			dataTable.Columns["DupRecipients"].DefaultValue = true;
+			dataTable.Columns["DupMessageID"].DefaultValue = false;
+			dataTable.Columns["DupAttachments"].DefaultValue = false;
+			dataTable.Columns["HasExceptions"].DefaultValue = false;
+			dataTable.Columns["FromDate"].DefaultValue = "";
+			dataTable.Columns["ToDate"].DefaultValue = "";
+			dataTable.Columns["RuleCounterID"].DefaultValue = 0;
+			dataTable.Columns["ModifyCountersEnable"].DefaultValue = false;
+			dataTable.Columns["Favorite"].DefaultValue = false;
+			dataTable.Columns["FromAddressDynamic"].DefaultValue = false;
+			dataTable.Columns["ToAddressDynamic"].DefaultValue = false;
+			dataTable.Columns["CcAddressDynamic"].DefaultValue = false;
 		}
 
         #endregion
@@ -313,7 +313,7 @@ namespace BelveNex
 		
 		/// <summary>
 		/// RuleID is the only property read and written as a long. The others use int, string or
-		/// bool, matching the types cast in SetColumnDefaults.
+		/// bool, matching the types of the defaults in SetColumnDefaults.
 		/// </summary>
 		public virtual long RuleID
 		{
