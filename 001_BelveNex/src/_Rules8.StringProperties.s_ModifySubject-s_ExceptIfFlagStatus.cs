@@ -18,7 +18,7 @@ namespace BelveNex
 			// and in the write. All three must name the same column, or the getter and setter will
 			// act on different columns after a rename.
 			if(!this.IsColumnNull("ModifySubject"))
-				return (String)Convert.ToString(this.GetstringAsString("ModifySubject")); 
+				return this.GetstringAsString("ModifySubject"); 
 			else
 				return string.Empty;			} 
 			// Only exactly empty text clears the column. A null value does not equal string.Empty,
@@ -37,7 +37,7 @@ namespace BelveNex
 			// IsColumnNull is checked before the typed read, so GetstringAsString is never reached
 			// for a null column. The else branch supplies the empty text instead.
 			if(!this.IsColumnNull("SubjectRemove"))
-				return (String)Convert.ToString(this.GetstringAsString("SubjectRemove")); 
+				return this.GetstringAsString("SubjectRemove"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -50,7 +50,7 @@ namespace BelveNex
 		public virtual String s_ForwardEnable { 
 			get { 
 			if(!this.IsColumnNull("ForwardEnable"))
-				return (String)Convert.ToString(this.GetboolAsString("ForwardEnable")); 
+				return this.GetboolAsString("ForwardEnable"); 
 			else
 				return string.Empty;			} 
 			// Empty text leaves the flag null rather than false. A bool column read through this
@@ -70,7 +70,7 @@ namespace BelveNex
 		public virtual String s_ForwardAddress { 
 			get { 
 			if(!this.IsColumnNull("ForwardAddress"))
-				return (String)Convert.ToString(this.GetstringAsString("ForwardAddress")); 
+				return this.GetstringAsString("ForwardAddress"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -83,7 +83,7 @@ namespace BelveNex
 		public virtual String s_ReplyActionEnable { 
 			get { 
 			if(!this.IsColumnNull("ReplyActionEnable"))
-				return (String)Convert.ToString(this.GetboolAsString("ReplyActionEnable")); 
+				return this.GetboolAsString("ReplyActionEnable"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -96,7 +96,7 @@ namespace BelveNex
 		public virtual String s_ReplyAction { 
 			get { 
 			if(!this.IsColumnNull("ReplyAction"))
-				return (String)Convert.ToString(this.GetintAsString("ReplyAction")); 
+				return this.GetintAsString("ReplyAction"); 
 			else
 				return string.Empty;			} 
 			// Clearing an int column stores null, not zero. After s_ReplyAction = "" the getter
@@ -112,7 +112,7 @@ namespace BelveNex
 		public virtual String s_ReplyID { 
 			get { 
 			if(!this.IsColumnNull("ReplyID"))
-				return (String)Convert.ToString(this.GetintAsString("ReplyID")); 
+				return this.GetintAsString("ReplyID"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -125,7 +125,7 @@ namespace BelveNex
 		public virtual String s_ExportActionEnable { 
 			get { 
 			if(!this.IsColumnNull("ExportActionEnable"))
-				return (String)Convert.ToString(this.GetboolAsString("ExportActionEnable")); 
+				return this.GetboolAsString("ExportActionEnable"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -142,7 +142,7 @@ namespace BelveNex
 		public virtual String s_ExportType { 
 			get { 
 			if(!this.IsColumnNull("ExportType"))
-				return (String)Convert.ToString(this.GetintAsString("ExportType")); 
+				return this.GetintAsString("ExportType"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -155,7 +155,7 @@ namespace BelveNex
 		public virtual String s_ExportFolder { 
 			get { 
 			if(!this.IsColumnNull("ExportFolder"))
-				return (String)Convert.ToString(this.GetstringAsString("ExportFolder")); 
+				return this.GetstringAsString("ExportFolder"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -168,7 +168,7 @@ namespace BelveNex
 		public virtual String s_ExportFolderCreateMode { 
 			get { 
 			if(!this.IsColumnNull("ExportFolderCreateMode"))
-				return (String)Convert.ToString(this.GetintAsString("ExportFolderCreateMode")); 
+				return this.GetintAsString("ExportFolderCreateMode"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -181,7 +181,7 @@ namespace BelveNex
 		public virtual String s_AttachmentActionEnable { 
 			get { 
 			if(!this.IsColumnNull("AttachmentActionEnable"))
-				return (String)Convert.ToString(this.GetboolAsString("AttachmentActionEnable")); 
+				return this.GetboolAsString("AttachmentActionEnable"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -198,7 +198,7 @@ namespace BelveNex
 		public virtual String s_AttachmentAction { 
 			get { 
 			if(!this.IsColumnNull("AttachmentAction"))
-				return (String)Convert.ToString(this.GetintAsString("AttachmentAction")); 
+				return this.GetintAsString("AttachmentAction"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -211,7 +211,7 @@ namespace BelveNex
 		public virtual String s_AttachmentFolder { 
 			get { 
 			if(!this.IsColumnNull("AttachmentFolder"))
-				return (String)Convert.ToString(this.GetstringAsString("AttachmentFolder")); 
+				return this.GetstringAsString("AttachmentFolder"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -224,7 +224,7 @@ namespace BelveNex
 		public virtual String s_AttachmentFolderCreateMode { 
 			get { 
 			if(!this.IsColumnNull("AttachmentFolderCreateMode"))
-				return (String)Convert.ToString(this.GetintAsString("AttachmentFolderCreateMode")); 
+				return this.GetintAsString("AttachmentFolderCreateMode"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -241,7 +241,7 @@ namespace BelveNex
 		public virtual String s_PrintAction { 
 			get { 
 			if(!this.IsColumnNull("PrintAction"))
-				return (String)Convert.ToString(this.GetboolAsString("PrintAction")); 
+				return this.GetboolAsString("PrintAction"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -254,7 +254,7 @@ namespace BelveNex
 		public virtual String s_TargetPrinter { 
 			get { 
 			if(!this.IsColumnNull("TargetPrinter"))
-				return (String)Convert.ToString(this.GetstringAsString("TargetPrinter")); 
+				return this.GetstringAsString("TargetPrinter"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -267,7 +267,7 @@ namespace BelveNex
 		public virtual String s_CopyAction { 
 			get { 
 			if(!this.IsColumnNull("CopyAction"))
-				return (String)Convert.ToString(this.GetboolAsString("CopyAction")); 
+				return this.GetboolAsString("CopyAction"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -280,7 +280,7 @@ namespace BelveNex
 		public virtual String s_CopyFolderPath { 
 			get { 
 			if(!this.IsColumnNull("CopyFolderPath"))
-				return (String)Convert.ToString(this.GetstringAsString("CopyFolderPath")); 
+				return this.GetstringAsString("CopyFolderPath"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -297,7 +297,7 @@ namespace BelveNex
 		public virtual String s_EntryIDCopy { 
 			get { 
 			if(!this.IsColumnNull("EntryIDCopy"))
-				return (String)Convert.ToString(this.GetstringAsString("EntryIDCopy")); 
+				return this.GetstringAsString("EntryIDCopy"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -310,7 +310,7 @@ namespace BelveNex
 		public virtual String s_StoreIDCopy { 
 			get { 
 			if(!this.IsColumnNull("StoreIDCopy"))
-				return (String)Convert.ToString(this.GetstringAsString("StoreIDCopy")); 
+				return this.GetstringAsString("StoreIDCopy"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -323,7 +323,7 @@ namespace BelveNex
 		public virtual String s_MoveAction { 
 			get { 
 			if(!this.IsColumnNull("MoveAction"))
-				return (String)Convert.ToString(this.GetboolAsString("MoveAction")); 
+				return this.GetboolAsString("MoveAction"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -336,7 +336,7 @@ namespace BelveNex
 		public virtual String s_MoveFolderPath { 
 			get { 
 			if(!this.IsColumnNull("MoveFolderPath"))
-				return (String)Convert.ToString(this.GetstringAsString("MoveFolderPath")); 
+				return this.GetstringAsString("MoveFolderPath"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -353,7 +353,7 @@ namespace BelveNex
 		public virtual String s_EntryIDMove { 
 			get { 
 			if(!this.IsColumnNull("EntryIDMove"))
-				return (String)Convert.ToString(this.GetstringAsString("EntryIDMove")); 
+				return this.GetstringAsString("EntryIDMove"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -366,7 +366,7 @@ namespace BelveNex
 		public virtual String s_StoreIDMove { 
 			get { 
 			if(!this.IsColumnNull("StoreIDMove"))
-				return (String)Convert.ToString(this.GetstringAsString("StoreIDMove")); 
+				return this.GetstringAsString("StoreIDMove"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -383,7 +383,7 @@ namespace BelveNex
 		public virtual String s_AlertAction { 
 			get { 
 			if(!this.IsColumnNull("AlertAction"))
-				return (String)Convert.ToString(this.GetboolAsString("AlertAction")); 
+				return this.GetboolAsString("AlertAction"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -396,7 +396,7 @@ namespace BelveNex
 		public virtual String s_AlertMessage { 
 			get { 
 			if(!this.IsColumnNull("AlertMessage"))
-				return (String)Convert.ToString(this.GetstringAsString("AlertMessage")); 
+				return this.GetstringAsString("AlertMessage"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -409,7 +409,7 @@ namespace BelveNex
 		public virtual String s_SoundAction { 
 			get { 
 			if(!this.IsColumnNull("SoundAction"))
-				return (String)Convert.ToString(this.GetboolAsString("SoundAction")); 
+				return this.GetboolAsString("SoundAction"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -422,7 +422,7 @@ namespace BelveNex
 		public virtual String s_SoundFile { 
 			get { 
 			if(!this.IsColumnNull("SoundFile"))
-				return (String)Convert.ToString(this.GetstringAsString("SoundFile")); 
+				return this.GetstringAsString("SoundFile"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -438,7 +438,7 @@ namespace BelveNex
 		public virtual String s_RuleRunMode { 
 			get { 
 			if(!this.IsColumnNull("RuleRunMode"))
-				return (String)Convert.ToString(this.GetintAsString("RuleRunMode")); 
+				return this.GetintAsString("RuleRunMode"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -455,7 +455,7 @@ namespace BelveNex
 		public virtual String s_RunOnlyBetween { 
 			get { 
 			if(!this.IsColumnNull("RunOnlyBetween"))
-				return (String)Convert.ToString(this.GetboolAsString("RunOnlyBetween")); 
+				return this.GetboolAsString("RunOnlyBetween"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -468,7 +468,7 @@ namespace BelveNex
 		public virtual String s_RunEveryTime { 
 			get { 
 			if(!this.IsColumnNull("RunEveryTime"))
-				return (String)Convert.ToString(this.GetintAsString("RunEveryTime")); 
+				return this.GetintAsString("RunEveryTime"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -485,7 +485,7 @@ namespace BelveNex
 		public virtual String s_RuleDayMon { 
 			get { 
 			if(!this.IsColumnNull("RuleDayMon"))
-				return (String)Convert.ToString(this.GetboolAsString("RuleDayMon")); 
+				return this.GetboolAsString("RuleDayMon"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -498,7 +498,7 @@ namespace BelveNex
 		public virtual String s_RuleDayTue { 
 			get { 
 			if(!this.IsColumnNull("RuleDayTue"))
-				return (String)Convert.ToString(this.GetboolAsString("RuleDayTue")); 
+				return this.GetboolAsString("RuleDayTue"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -511,7 +511,7 @@ namespace BelveNex
 		public virtual String s_RuleDayWed { 
 			get { 
 			if(!this.IsColumnNull("RuleDayWed"))
-				return (String)Convert.ToString(this.GetboolAsString("RuleDayWed")); 
+				return this.GetboolAsString("RuleDayWed"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -524,7 +524,7 @@ namespace BelveNex
 		public virtual String s_RuleDayThu { 
 			get { 
 			if(!this.IsColumnNull("RuleDayThu"))
-				return (String)Convert.ToString(this.GetboolAsString("RuleDayThu")); 
+				return this.GetboolAsString("RuleDayThu"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -537,7 +537,7 @@ namespace BelveNex
 		public virtual String s_RuleDayFri { 
 			get { 
 			if(!this.IsColumnNull("RuleDayFri"))
-				return (String)Convert.ToString(this.GetboolAsString("RuleDayFri")); 
+				return this.GetboolAsString("RuleDayFri"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -550,7 +550,7 @@ namespace BelveNex
 		public virtual String s_RuleDaySat { 
 			get { 
 			if(!this.IsColumnNull("RuleDaySat"))
-				return (String)Convert.ToString(this.GetboolAsString("RuleDaySat")); 
+				return this.GetboolAsString("RuleDaySat"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -563,7 +563,7 @@ namespace BelveNex
 		public virtual String s_RuleDaySun { 
 			get { 
 			if(!this.IsColumnNull("RuleDaySun"))
-				return (String)Convert.ToString(this.GetboolAsString("RuleDaySun")); 
+				return this.GetboolAsString("RuleDaySun"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -580,7 +580,7 @@ namespace BelveNex
 		public virtual String s_RuleTimeFrom { 
 			get { 
 			if(!this.IsColumnNull("RuleTimeFrom"))
-				return (String)Convert.ToString(this.GetstringAsString("RuleTimeFrom")); 
+				return this.GetstringAsString("RuleTimeFrom"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -593,7 +593,7 @@ namespace BelveNex
 		public virtual String s_RuleTimeTo { 
 			get { 
 			if(!this.IsColumnNull("RuleTimeTo"))
-				return (String)Convert.ToString(this.GetstringAsString("RuleTimeTo")); 
+				return this.GetstringAsString("RuleTimeTo"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -606,7 +606,7 @@ namespace BelveNex
 		public virtual String s_CcAddress { 
 			get { 
 			if(!this.IsColumnNull("CcAddress"))
-				return (String)Convert.ToString(this.GetstringAsString("CcAddress")); 
+				return this.GetstringAsString("CcAddress"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -623,7 +623,7 @@ namespace BelveNex
 		public virtual String s_HeaderClause { 
 			get { 
 			if(!this.IsColumnNull("HeaderClause"))
-				return (String)Convert.ToString(this.GetintAsString("HeaderClause")); 
+				return this.GetintAsString("HeaderClause"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -636,7 +636,7 @@ namespace BelveNex
 		public virtual String s_Header { 
 			get { 
 			if(!this.IsColumnNull("Header"))
-				return (String)Convert.ToString(this.GetstringAsString("Header")); 
+				return this.GetstringAsString("Header"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -649,7 +649,7 @@ namespace BelveNex
 		public virtual String s_OpenMessageAction { 
 			get { 
 			if(!this.IsColumnNull("OpenMessageAction"))
-				return (String)Convert.ToString(this.GetboolAsString("OpenMessageAction")); 
+				return this.GetboolAsString("OpenMessageAction"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -662,7 +662,7 @@ namespace BelveNex
 		public virtual String s_DeleteAction { 
 			get { 
 			if(!this.IsColumnNull("DeleteAction"))
-				return (String)Convert.ToString(this.GetboolAsString("DeleteAction")); 
+				return this.GetboolAsString("DeleteAction"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -675,7 +675,7 @@ namespace BelveNex
 		public virtual String s_DeleteType { 
 			get { 
 			if(!this.IsColumnNull("DeleteType"))
-				return (String)Convert.ToString(this.GetintAsString("DeleteType")); 
+				return this.GetintAsString("DeleteType"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -692,7 +692,7 @@ namespace BelveNex
 		public virtual String s_CreateNoteEnable { 
 			get { 
 			if(!this.IsColumnNull("CreateNoteEnable"))
-				return (String)Convert.ToString(this.GetboolAsString("CreateNoteEnable")); 
+				return this.GetboolAsString("CreateNoteEnable"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -705,7 +705,7 @@ namespace BelveNex
 		public virtual String s_CreateNoteText { 
 			get { 
 			if(!this.IsColumnNull("CreateNoteText"))
-				return (String)Convert.ToString(this.GetstringAsString("CreateNoteText")); 
+				return this.GetstringAsString("CreateNoteText"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -722,7 +722,7 @@ namespace BelveNex
 		public virtual String s_AccountName { 
 			get { 
 			if(!this.IsColumnNull("AccountName"))
-				return (String)Convert.ToString(this.GetstringAsString("AccountName")); 
+				return this.GetstringAsString("AccountName"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -739,7 +739,7 @@ namespace BelveNex
 		public virtual String s_MessageTypes { 
 			get { 
 			if(!this.IsColumnNull("MessageTypes"))
-				return (String)Convert.ToString(this.GetintAsString("MessageTypes")); 
+				return this.GetintAsString("MessageTypes"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -752,7 +752,7 @@ namespace BelveNex
 		public virtual String s_MessageTypeIds { 
 			get { 
 			if(!this.IsColumnNull("MessageTypeIds"))
-				return (String)Convert.ToString(this.GetstringAsString("MessageTypeIds")); 
+				return this.GetstringAsString("MessageTypeIds"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -769,7 +769,7 @@ namespace BelveNex
 		public virtual String s_RunOnceDays { 
 			get { 
 			if(!this.IsColumnNull("RunOnceDays"))
-				return (String)Convert.ToString(this.GetintAsString("RunOnceDays")); 
+				return this.GetintAsString("RunOnceDays"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -787,7 +787,7 @@ namespace BelveNex
 		public virtual String s_RunOnceHour { 
 			get { 
 			if(!this.IsColumnNull("RunOnceHour"))
-				return (String)Convert.ToString(this.GetstringAsString("RunOnceHour")); 
+				return this.GetstringAsString("RunOnceHour"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -800,7 +800,7 @@ namespace BelveNex
 		public virtual String s_RunOnceMinute { 
 			get { 
 			if(!this.IsColumnNull("RunOnceMinute"))
-				return (String)Convert.ToString(this.GetstringAsString("RunOnceMinute")); 
+				return this.GetstringAsString("RunOnceMinute"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -813,7 +813,7 @@ namespace BelveNex
 		public virtual String s_RunOnceMeridian { 
 			get { 
 			if(!this.IsColumnNull("RunOnceMeridian"))
-				return (String)Convert.ToString(this.GetstringAsString("RunOnceMeridian")); 
+				return this.GetstringAsString("RunOnceMeridian"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -830,7 +830,7 @@ namespace BelveNex
 		public virtual String s_QuickRun { 
 			get { 
 			if(!this.IsColumnNull("QuickRun"))
-				return (String)Convert.ToString(this.GetboolAsString("QuickRun")); 
+				return this.GetboolAsString("QuickRun"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -847,7 +847,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfInAddressbook { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfInAddressbook"))
-				return (String)Convert.ToString(this.GetboolAsString("ExceptIfInAddressbook")); 
+				return this.GetboolAsString("ExceptIfInAddressbook"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -860,7 +860,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfNotInAddressbook { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfNotInAddressbook"))
-				return (String)Convert.ToString(this.GetboolAsString("ExceptIfNotInAddressbook")); 
+				return this.GetboolAsString("ExceptIfNotInAddressbook"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -873,7 +873,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfInSafeSenders { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfInSafeSenders"))
-				return (String)Convert.ToString(this.GetboolAsString("ExceptIfInSafeSenders")); 
+				return this.GetboolAsString("ExceptIfInSafeSenders"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -886,7 +886,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfNotInSafeSenders { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfNotInSafeSenders"))
-				return (String)Convert.ToString(this.GetboolAsString("ExceptIfNotInSafeSenders")); 
+				return this.GetboolAsString("ExceptIfNotInSafeSenders"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -903,7 +903,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfDomainInSafeSenders { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfDomainInSafeSenders"))
-				return (String)Convert.ToString(this.GetboolAsString("ExceptIfDomainInSafeSenders")); 
+				return this.GetboolAsString("ExceptIfDomainInSafeSenders"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -916,7 +916,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfDomainNotInSafeSenders { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfDomainNotInSafeSenders"))
-				return (String)Convert.ToString(this.GetboolAsString("ExceptIfDomainNotInSafeSenders")); 
+				return this.GetboolAsString("ExceptIfDomainNotInSafeSenders"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -933,7 +933,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfInBlockedSenders { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfInBlockedSenders"))
-				return (String)Convert.ToString(this.GetboolAsString("ExceptIfInBlockedSenders")); 
+				return this.GetboolAsString("ExceptIfInBlockedSenders"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -946,7 +946,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfNotInBlockedSenders { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfNotInBlockedSenders"))
-				return (String)Convert.ToString(this.GetboolAsString("ExceptIfNotInBlockedSenders")); 
+				return this.GetboolAsString("ExceptIfNotInBlockedSenders"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -959,7 +959,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfDomainInBlockedSenders { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfDomainInBlockedSenders"))
-				return (String)Convert.ToString(this.GetboolAsString("ExceptIfDomainInBlockedSenders")); 
+				return this.GetboolAsString("ExceptIfDomainInBlockedSenders"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -972,7 +972,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfDomainNotInBlockedSenders { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfDomainNotInBlockedSenders"))
-				return (String)Convert.ToString(this.GetboolAsString("ExceptIfDomainNotInBlockedSenders")); 
+				return this.GetboolAsString("ExceptIfDomainNotInBlockedSenders"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -989,7 +989,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfFrom { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfFrom"))
-				return (String)Convert.ToString(this.GetstringAsString("ExceptIfFrom")); 
+				return this.GetstringAsString("ExceptIfFrom"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -1002,7 +1002,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfTo { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfTo"))
-				return (String)Convert.ToString(this.GetstringAsString("ExceptIfTo")); 
+				return this.GetstringAsString("ExceptIfTo"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -1015,7 +1015,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfCc { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfCc"))
-				return (String)Convert.ToString(this.GetstringAsString("ExceptIfCc")); 
+				return this.GetstringAsString("ExceptIfCc"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -1028,7 +1028,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfSubject { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfSubject"))
-				return (String)Convert.ToString(this.GetstringAsString("ExceptIfSubject")); 
+				return this.GetstringAsString("ExceptIfSubject"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -1041,7 +1041,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfMessage { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfMessage"))
-				return (String)Convert.ToString(this.GetstringAsString("ExceptIfMessage")); 
+				return this.GetstringAsString("ExceptIfMessage"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -1054,7 +1054,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfCategory { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfCategory"))
-				return (String)Convert.ToString(this.GetstringAsString("ExceptIfCategory")); 
+				return this.GetstringAsString("ExceptIfCategory"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -1067,7 +1067,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfHeader { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfHeader"))
-				return (String)Convert.ToString(this.GetstringAsString("ExceptIfHeader")); 
+				return this.GetstringAsString("ExceptIfHeader"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -1084,7 +1084,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfImportance { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfImportance"))
-				return (String)Convert.ToString(this.GetintAsString("ExceptIfImportance")); 
+				return this.GetintAsString("ExceptIfImportance"); 
 			else
 				return string.Empty;			} 
 			set { 
@@ -1097,7 +1097,7 @@ namespace BelveNex
 		public virtual String s_ExceptIfFlagStatus { 
 			get { 
 			if(!this.IsColumnNull("ExceptIfFlagStatus"))
-				return (String)Convert.ToString(this.GetintAsString("ExceptIfFlagStatus")); 
+				return this.GetintAsString("ExceptIfFlagStatus"); 
 			else
 				return string.Empty;			} 
 			set { 
