@@ -639,7 +639,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("RuleID");
     	        else
-    	            this.RuleID = base.SetlongAsString("RuleID", value);;
+    	            this.RuleID = base.SetlongAsString("RuleID", value);
 	        }
     	}
     	
@@ -657,7 +657,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("RuleGroupID");
     	        else
-    	            this.RuleGroupID = base.SetintAsString("RuleGroupID", value);;
+    	            this.RuleGroupID = base.SetintAsString("RuleGroupID", value);
 	        }
     	}
     	
@@ -678,7 +678,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("RuleName");
     	        else
-    	            this.RuleName = base.SetstringAsString("RuleName", value);;
+    	            this.RuleName = base.SetstringAsString("RuleName", value);
 	        }
     	}
     	
@@ -698,7 +698,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("Active");
     	        else
-    	            this.Active = base.SetboolAsString("Active", value);;
+    	            this.Active = base.SetboolAsString("Active", value);
 	        }
     	}
     	
@@ -714,7 +714,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("RuleType");
     	        else
-    	            this.RuleType = base.SetintAsString("RuleType", value);;
+    	            this.RuleType = base.SetintAsString("RuleType", value);
 	        }
     	}
     	
@@ -734,7 +734,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("SortID");
     	        else
-    	            this.SortID = base.SetintAsString("SortID", value);;
+    	            this.SortID = base.SetintAsString("SortID", value);
 	        }
     	}
     	
@@ -753,7 +753,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("SourceFolderPath");
     	        else
-    	            this.SourceFolderPath = base.SetstringAsString("SourceFolderPath", value);;
+    	            this.SourceFolderPath = base.SetstringAsString("SourceFolderPath", value);
 	        }
     	}
     	
@@ -773,7 +773,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("SrcEntryID");
     	        else
-    	            this.SrcEntryID = base.SetstringAsString("SrcEntryID", value);;
+    	            this.SrcEntryID = base.SetstringAsString("SrcEntryID", value);
 	        }
     	}
     	
@@ -789,7 +789,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("SrcStoreID");
     	        else
-    	            this.SrcStoreID = base.SetstringAsString("SrcStoreID", value);;
+    	            this.SrcStoreID = base.SetstringAsString("SrcStoreID", value);
 	        }
     	}
     	
@@ -809,7 +809,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("FromAddress");
     	        else
-    	            this.FromAddress = base.SetstringAsString("FromAddress", value);;
+    	            this.FromAddress = base.SetstringAsString("FromAddress", value);
 	        }
     	}
     	
@@ -825,7 +825,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ToAddress");
     	        else
-    	            this.ToAddress = base.SetstringAsString("ToAddress", value);;
+    	            this.ToAddress = base.SetstringAsString("ToAddress", value);
 	        }
     	}
     	
@@ -841,7 +841,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("OnlyToMe");
     	        else
-    	            this.OnlyToMe = base.SetboolAsString("OnlyToMe", value);;
+    	            this.OnlyToMe = base.SetboolAsString("OnlyToMe", value);
 	        }
     	}
     	
@@ -861,7 +861,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("SubjectClause");
     	        else
-    	            this.SubjectClause = base.SetintAsString("SubjectClause", value);;
+    	            this.SubjectClause = base.SetintAsString("SubjectClause", value);
 	        }
     	}
     	
@@ -877,7 +877,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("Subject");
     	        else
-    	            this.Subject = base.SetstringAsString("Subject", value);;
+    	            this.Subject = base.SetstringAsString("Subject", value);
 	        }
     	}
     	
@@ -893,7 +893,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("MessageClause");
     	        else
-    	            this.MessageClause = base.SetintAsString("MessageClause", value);;
+    	            this.MessageClause = base.SetintAsString("MessageClause", value);
 	        }
     	}
     	
@@ -909,7 +909,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("Message");
     	        else
-    	            this.Message = base.SetstringAsString("Message", value);;
+    	            this.Message = base.SetstringAsString("Message", value);
 	        }
     	}
     	
@@ -925,7 +925,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("CategoryClause");
     	        else
-    	            this.CategoryClause = base.SetintAsString("CategoryClause", value);;
+    	            this.CategoryClause = base.SetintAsString("CategoryClause", value);
 	        }
     	}
     	
@@ -941,7 +941,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("Category");
     	        else
-    	            this.Category = base.SetstringAsString("Category", value);;
+    	            this.Category = base.SetstringAsString("Category", value);
 	        }
     	}
     	
@@ -957,7 +957,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("Importance");
     	        else
-    	            this.Importance = base.SetintAsString("Importance", value);;
+    	            this.Importance = base.SetintAsString("Importance", value);
 	        }
     	}
     	
@@ -973,7 +973,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("Status");
     	        else
-    	            this.Status = base.SetintAsString("Status", value);;
+    	            this.Status = base.SetintAsString("Status", value);
 	        }
     	}
     	
@@ -989,7 +989,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("FlagStatus");
     	        else
-    	            this.FlagStatus = base.SetintAsString("FlagStatus", value);;
+    	            this.FlagStatus = base.SetintAsString("FlagStatus", value);
 	        }
     	}
     	
@@ -1005,7 +1005,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("LastVerb");
     	        else
-    	            this.LastVerb = base.SetintAsString("LastVerb", value);;
+    	            this.LastVerb = base.SetintAsString("LastVerb", value);
 	        }
     	}
     	
@@ -1021,7 +1021,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("MsgAgeID");
     	        else
-    	            this.MsgAgeID = base.SetintAsString("MsgAgeID", value);;
+    	            this.MsgAgeID = base.SetintAsString("MsgAgeID", value);
 	        }
     	}
     	
@@ -1037,7 +1037,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("AttachmentStatus");
     	        else
-    	            this.AttachmentStatus = base.SetintAsString("AttachmentStatus", value);;
+    	            this.AttachmentStatus = base.SetintAsString("AttachmentStatus", value);
 	        }
     	}
     	
@@ -1053,7 +1053,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("AttachmentName");
     	        else
-    	            this.AttachmentName = base.SetstringAsString("AttachmentName", value);;
+    	            this.AttachmentName = base.SetstringAsString("AttachmentName", value);
 	        }
     	}
     	
@@ -1069,7 +1069,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("AttachmentExactMatch");
     	        else
-    	            this.AttachmentExactMatch = base.SetboolAsString("AttachmentExactMatch", value);;
+    	            this.AttachmentExactMatch = base.SetboolAsString("AttachmentExactMatch", value);
 	        }
     	}
     	
@@ -1085,7 +1085,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("AttachmentIgnoreCase");
     	        else
-    	            this.AttachmentIgnoreCase = base.SetboolAsString("AttachmentIgnoreCase", value);;
+    	            this.AttachmentIgnoreCase = base.SetboolAsString("AttachmentIgnoreCase", value);
 	        }
     	}
     	
@@ -1101,7 +1101,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("MessageSizeEnable");
     	        else
-    	            this.MessageSizeEnable = base.SetboolAsString("MessageSizeEnable", value);;
+    	            this.MessageSizeEnable = base.SetboolAsString("MessageSizeEnable", value);
 	        }
     	}
     	
@@ -1121,7 +1121,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("MessageSizeLeast");
     	        else
-    	            this.MessageSizeLeast = base.SetintAsString("MessageSizeLeast", value);;
+    	            this.MessageSizeLeast = base.SetintAsString("MessageSizeLeast", value);
 	        }
     	}
     	
@@ -1137,7 +1137,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("MessageSizeMost");
     	        else
-    	            this.MessageSizeMost = base.SetintAsString("MessageSizeMost", value);;
+    	            this.MessageSizeMost = base.SetintAsString("MessageSizeMost", value);
 	        }
     	}
     	
@@ -1157,7 +1157,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("StatusActionEnable");
     	        else
-    	            this.StatusActionEnable = base.SetboolAsString("StatusActionEnable", value);;
+    	            this.StatusActionEnable = base.SetboolAsString("StatusActionEnable", value);
 	        }
     	}
     	
@@ -1173,7 +1173,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("StatusAction");
     	        else
-    	            this.StatusAction = base.SetintAsString("StatusAction", value);;
+    	            this.StatusAction = base.SetintAsString("StatusAction", value);
 	        }
     	}
     	
@@ -1189,7 +1189,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("FlagStatusActionEnable");
     	        else
-    	            this.FlagStatusActionEnable = base.SetboolAsString("FlagStatusActionEnable", value);;
+    	            this.FlagStatusActionEnable = base.SetboolAsString("FlagStatusActionEnable", value);
 	        }
     	}
     	
@@ -1205,7 +1205,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("FlagStatusAction");
     	        else
-    	            this.FlagStatusAction = base.SetintAsString("FlagStatusAction", value);;
+    	            this.FlagStatusAction = base.SetintAsString("FlagStatusAction", value);
 	        }
     	}
     	
@@ -1221,7 +1221,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ImportanceActionEnable");
     	        else
-    	            this.ImportanceActionEnable = base.SetboolAsString("ImportanceActionEnable", value);;
+    	            this.ImportanceActionEnable = base.SetboolAsString("ImportanceActionEnable", value);
 	        }
     	}
     	
@@ -1237,7 +1237,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ImportanceAction");
     	        else
-    	            this.ImportanceAction = base.SetintAsString("ImportanceAction", value);;
+    	            this.ImportanceAction = base.SetintAsString("ImportanceAction", value);
 	        }
     	}
     	
@@ -1253,7 +1253,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ModifyCategoryEnable");
     	        else
-    	            this.ModifyCategoryEnable = base.SetboolAsString("ModifyCategoryEnable", value);;
+    	            this.ModifyCategoryEnable = base.SetboolAsString("ModifyCategoryEnable", value);
 	        }
     	}
     	
@@ -1269,7 +1269,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ModifyCategoryType");
     	        else
-    	            this.ModifyCategoryType = base.SetintAsString("ModifyCategoryType", value);;
+    	            this.ModifyCategoryType = base.SetintAsString("ModifyCategoryType", value);
 	        }
     	}
     	
@@ -1285,7 +1285,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ModifyCategory");
     	        else
-    	            this.ModifyCategory = base.SetstringAsString("ModifyCategory", value);;
+    	            this.ModifyCategory = base.SetstringAsString("ModifyCategory", value);
 	        }
     	}
     	
@@ -1301,7 +1301,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ModifySubjectEnable");
     	        else
-    	            this.ModifySubjectEnable = base.SetboolAsString("ModifySubjectEnable", value);;
+    	            this.ModifySubjectEnable = base.SetboolAsString("ModifySubjectEnable", value);
 	        }
     	}
     	
@@ -1317,7 +1317,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ModifySubject");
     	        else
-    	            this.ModifySubject = base.SetstringAsString("ModifySubject", value);;
+    	            this.ModifySubject = base.SetstringAsString("ModifySubject", value);
 	        }
     	}
     	
@@ -1337,7 +1337,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("SubjectRemove");
     	        else
-    	            this.SubjectRemove = base.SetstringAsString("SubjectRemove", value);;
+    	            this.SubjectRemove = base.SetstringAsString("SubjectRemove", value);
 	        }
     	}
     	
@@ -1353,7 +1353,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ForwardEnable");
     	        else
-    	            this.ForwardEnable = base.SetboolAsString("ForwardEnable", value);;
+    	            this.ForwardEnable = base.SetboolAsString("ForwardEnable", value);
 	        }
     	}
     	
@@ -1373,7 +1373,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ForwardAddress");
     	        else
-    	            this.ForwardAddress = base.SetstringAsString("ForwardAddress", value);;
+    	            this.ForwardAddress = base.SetstringAsString("ForwardAddress", value);
 	        }
     	}
     	
@@ -1389,7 +1389,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ReplyActionEnable");
     	        else
-    	            this.ReplyActionEnable = base.SetboolAsString("ReplyActionEnable", value);;
+    	            this.ReplyActionEnable = base.SetboolAsString("ReplyActionEnable", value);
 	        }
     	}
     	
@@ -1405,7 +1405,7 @@ namespace BelveNex
     	        if(string.Empty == value) 
                     this.SetColumnNull("ReplyAction");
     	        else
-    	            this.ReplyAction = base.SetintAsString("ReplyAction", value);;
+    	            this.ReplyAction = base.SetintAsString("ReplyAction", value);
 	        }
     	}
     	
