@@ -1178,16 +1178,16 @@ namespace BelveNex
 						// The string name and the matching _Rules8.Parameters entry must refer to
 						// the same column. Renaming one without the other pairs a column name with
 						// the wrong parameter definition.
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("RuleID", _Rules8.Parameters.RuleID);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("RuleID", _Rules8.Parameters.RuleID);
 						// Registration happens before the caller receives the object, so the
 						// parameter is already part of the query even if the caller never
 						// configures it.
-						_clause._entity.Query.AddAggregateParameter(retType);
+						_clause._entity.Query.AddAggregateParameter(param);
 
 						// The caller configures the returned object after it has been added.
 						// Changes made to it show up in the query, since the object is handed back
 						// rather than copied here.
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1195,10 +1195,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("RuleGroupID", _Rules8.Parameters.RuleGroupID);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("RuleGroupID", _Rules8.Parameters.RuleGroupID);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1206,10 +1206,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("RuleName", _Rules8.Parameters.RuleName);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("RuleName", _Rules8.Parameters.RuleName);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1217,10 +1217,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("Active", _Rules8.Parameters.Active);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("Active", _Rules8.Parameters.Active);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1228,10 +1228,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("RuleType", _Rules8.Parameters.RuleType);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("RuleType", _Rules8.Parameters.RuleType);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1239,10 +1239,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("SortID", _Rules8.Parameters.SortID);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("SortID", _Rules8.Parameters.SortID);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1250,10 +1250,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("SourceFolderPath", _Rules8.Parameters.SourceFolderPath);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("SourceFolderPath", _Rules8.Parameters.SourceFolderPath);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1261,10 +1261,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("SrcEntryID", _Rules8.Parameters.SrcEntryID);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("SrcEntryID", _Rules8.Parameters.SrcEntryID);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1272,10 +1272,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("SrcStoreID", _Rules8.Parameters.SrcStoreID);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("SrcStoreID", _Rules8.Parameters.SrcStoreID);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1283,10 +1283,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("DynamicSourceFolder", _Rules8.Parameters.DynamicSourceFolder);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("DynamicSourceFolder", _Rules8.Parameters.DynamicSourceFolder);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1294,10 +1294,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("FromType", _Rules8.Parameters.FromType);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("FromType", _Rules8.Parameters.FromType);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 				
@@ -1310,10 +1310,10 @@ namespace BelveNex
 				{
 					get
 					{
-						MyGeneration.dOOdads.sqlitev8.AggregateParameter retType = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("FromAddress", _Rules8.Parameters.FromAddress);
-						_clause._entity.Query.AddAggregateParameter(retType);
+						MyGeneration.dOOdads.sqlitev8.AggregateParameter param = new MyGeneration.dOOdads.sqlitev8.AggregateParameter("FromAddress", _Rules8.Parameters.FromAddress);
+						_clause._entity.Query.AddAggregateParameter(param);
 
-						return retType;
+						return param;
 					}
 				}
 			}
