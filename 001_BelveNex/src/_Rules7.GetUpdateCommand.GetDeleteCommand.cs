@@ -230,11 +230,11 @@ namespace BelveNex
 
 			// Add returns the index of the new parameter, which the next two lines use to set its
 			// row mapping.
-			int parm = cmd.Parameters.Add( Parameters.RuleID );
+			int index = cmd.Parameters.Add( Parameters.RuleID );
 			// Ties the parameter to the RuleID column of the row being removed, so its value is
 			// read from that row rather than set here.
-			cmd.Parameters[parm].SourceColumn = "RuleID";
-			cmd.Parameters[parm].SourceVersion = DataRowVersion.Current;
+			cmd.Parameters[index].SourceColumn = "RuleID";
+			cmd.Parameters[index].SourceVersion = DataRowVersion.Current;
 			
 			return cmd;
 		}
