@@ -288,7 +288,7 @@ namespace BelveNex
 			// Also binds @MessageTypeID, which this statement never uses.
 			CreateParameters(cmd);
 
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 
 		protected override IDbCommand GetUpdateCommand()
@@ -305,7 +305,7 @@ namespace BelveNex
 
 			CreateParameters(cmd);
 
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 
 		protected override IDbCommand GetDeleteCommand()
@@ -322,7 +322,7 @@ namespace BelveNex
 			cmd.Parameters[p].SourceColumn = "MessageTypeID";
 			cmd.Parameters[p].SourceVersion = DataRowVersion.Current;
 			
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 
 		/// <summary>
@@ -343,7 +343,7 @@ namespace BelveNex
 			cmd.Parameters[p].SourceColumn = "MessageClass";
 			cmd.Parameters[p].SourceVersion = DataRowVersion.Current;
 
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 
 		#region Databinding support

@@ -802,9 +802,8 @@ namespace BelveNex
                     get
                     {
                         // The name passed here is the column's key in the aggregate. It is paired
-                        // with the entity's shared RuleID parameter, cast to IDataParameter as the
-                        // constructor takes it.
-                        AggregateParameter data = new AggregateParameter("RuleID", (IDataParameter) _Rules.Parameters.RuleID);
+                        // with the entity's shared RuleID parameter.
+                        AggregateParameter data = new AggregateParameter("RuleID", _Rules.Parameters.RuleID);
                         // Adding the parameter to the query here is what makes the column appear
                         // in the aggregate. Returning the object without this call would leave it
                         // outside the query.
@@ -822,7 +821,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("RuleGroupID", (IDataParameter) _Rules.Parameters.RuleGroupID);
+                        AggregateParameter data = new AggregateParameter("RuleGroupID", _Rules.Parameters.RuleGroupID);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -835,7 +834,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("RuleName", (IDataParameter) _Rules.Parameters.RuleName);
+                        AggregateParameter data = new AggregateParameter("RuleName", _Rules.Parameters.RuleName);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -848,7 +847,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("Active", (IDataParameter) _Rules.Parameters.Active);
+                        AggregateParameter data = new AggregateParameter("Active", _Rules.Parameters.Active);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -861,7 +860,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("RuleType", (IDataParameter) _Rules.Parameters.RuleType);
+                        AggregateParameter data = new AggregateParameter("RuleType", _Rules.Parameters.RuleType);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -874,7 +873,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("SortID", (IDataParameter) _Rules.Parameters.SortID);
+                        AggregateParameter data = new AggregateParameter("SortID", _Rules.Parameters.SortID);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -887,7 +886,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("SourceFolderPath", (IDataParameter) _Rules.Parameters.SourceFolderPath);
+                        AggregateParameter data = new AggregateParameter("SourceFolderPath", _Rules.Parameters.SourceFolderPath);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -900,7 +899,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("SrcEntryID", (IDataParameter) _Rules.Parameters.SrcEntryID);
+                        AggregateParameter data = new AggregateParameter("SrcEntryID", _Rules.Parameters.SrcEntryID);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -913,7 +912,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("SrcStoreID", (IDataParameter) _Rules.Parameters.SrcStoreID);
+                        AggregateParameter data = new AggregateParameter("SrcStoreID", _Rules.Parameters.SrcStoreID);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -926,7 +925,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("FromAddress", (IDataParameter) _Rules.Parameters.FromAddress);
+                        AggregateParameter data = new AggregateParameter("FromAddress", _Rules.Parameters.FromAddress);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -939,7 +938,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("ToAddress", (IDataParameter) _Rules.Parameters.ToAddress);
+                        AggregateParameter data = new AggregateParameter("ToAddress", _Rules.Parameters.ToAddress);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -952,7 +951,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("OnlyToMe", (IDataParameter) _Rules.Parameters.OnlyToMe);
+                        AggregateParameter data = new AggregateParameter("OnlyToMe", _Rules.Parameters.OnlyToMe);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -965,7 +964,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("SubjectClause", (IDataParameter) _Rules.Parameters.SubjectClause);
+                        AggregateParameter data = new AggregateParameter("SubjectClause", _Rules.Parameters.SubjectClause);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -978,7 +977,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("Subject", (IDataParameter) _Rules.Parameters.Subject);
+                        AggregateParameter data = new AggregateParameter("Subject", _Rules.Parameters.Subject);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -991,7 +990,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("MessageClause", (IDataParameter) _Rules.Parameters.MessageClause);
+                        AggregateParameter data = new AggregateParameter("MessageClause", _Rules.Parameters.MessageClause);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1004,7 +1003,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("Message", (IDataParameter) _Rules.Parameters.Message);
+                        AggregateParameter data = new AggregateParameter("Message", _Rules.Parameters.Message);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1017,7 +1016,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("CategoryClause", (IDataParameter) _Rules.Parameters.CategoryClause);
+                        AggregateParameter data = new AggregateParameter("CategoryClause", _Rules.Parameters.CategoryClause);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1030,7 +1029,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("Category", (IDataParameter) _Rules.Parameters.Category);
+                        AggregateParameter data = new AggregateParameter("Category", _Rules.Parameters.Category);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1043,7 +1042,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("Importance", (IDataParameter) _Rules.Parameters.Importance);
+                        AggregateParameter data = new AggregateParameter("Importance", _Rules.Parameters.Importance);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1056,7 +1055,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("Status", (IDataParameter) _Rules.Parameters.Status);
+                        AggregateParameter data = new AggregateParameter("Status", _Rules.Parameters.Status);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1069,7 +1068,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("FlagStatus", (IDataParameter) _Rules.Parameters.FlagStatus);
+                        AggregateParameter data = new AggregateParameter("FlagStatus", _Rules.Parameters.FlagStatus);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1082,7 +1081,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("LastVerb", (IDataParameter) _Rules.Parameters.LastVerb);
+                        AggregateParameter data = new AggregateParameter("LastVerb", _Rules.Parameters.LastVerb);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1095,7 +1094,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("MsgAgeID", (IDataParameter) _Rules.Parameters.MsgAgeID);
+                        AggregateParameter data = new AggregateParameter("MsgAgeID", _Rules.Parameters.MsgAgeID);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1108,7 +1107,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("AttachmentStatus", (IDataParameter) _Rules.Parameters.AttachmentStatus);
+                        AggregateParameter data = new AggregateParameter("AttachmentStatus", _Rules.Parameters.AttachmentStatus);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1121,7 +1120,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("AttachmentName", (IDataParameter) _Rules.Parameters.AttachmentName);
+                        AggregateParameter data = new AggregateParameter("AttachmentName", _Rules.Parameters.AttachmentName);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1134,7 +1133,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("AttachmentExactMatch", (IDataParameter) _Rules.Parameters.AttachmentExactMatch);
+                        AggregateParameter data = new AggregateParameter("AttachmentExactMatch", _Rules.Parameters.AttachmentExactMatch);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1147,7 +1146,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("AttachmentIgnoreCase", (IDataParameter) _Rules.Parameters.AttachmentIgnoreCase);
+                        AggregateParameter data = new AggregateParameter("AttachmentIgnoreCase", _Rules.Parameters.AttachmentIgnoreCase);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1160,7 +1159,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("MessageSizeEnable", (IDataParameter) _Rules.Parameters.MessageSizeEnable);
+                        AggregateParameter data = new AggregateParameter("MessageSizeEnable", _Rules.Parameters.MessageSizeEnable);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1173,7 +1172,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("MessageSizeLeast", (IDataParameter) _Rules.Parameters.MessageSizeLeast);
+                        AggregateParameter data = new AggregateParameter("MessageSizeLeast", _Rules.Parameters.MessageSizeLeast);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1186,7 +1185,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("MessageSizeMost", (IDataParameter) _Rules.Parameters.MessageSizeMost);
+                        AggregateParameter data = new AggregateParameter("MessageSizeMost", _Rules.Parameters.MessageSizeMost);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1199,7 +1198,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("StatusActionEnable", (IDataParameter) _Rules.Parameters.StatusActionEnable);
+                        AggregateParameter data = new AggregateParameter("StatusActionEnable", _Rules.Parameters.StatusActionEnable);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1212,7 +1211,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("StatusAction", (IDataParameter) _Rules.Parameters.StatusAction);
+                        AggregateParameter data = new AggregateParameter("StatusAction", _Rules.Parameters.StatusAction);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1225,7 +1224,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("FlagStatusActionEnable", (IDataParameter) _Rules.Parameters.FlagStatusActionEnable);
+                        AggregateParameter data = new AggregateParameter("FlagStatusActionEnable", _Rules.Parameters.FlagStatusActionEnable);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1238,7 +1237,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("FlagStatusAction", (IDataParameter) _Rules.Parameters.FlagStatusAction);
+                        AggregateParameter data = new AggregateParameter("FlagStatusAction", _Rules.Parameters.FlagStatusAction);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1251,7 +1250,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("ImportanceActionEnable", (IDataParameter) _Rules.Parameters.ImportanceActionEnable);
+                        AggregateParameter data = new AggregateParameter("ImportanceActionEnable", _Rules.Parameters.ImportanceActionEnable);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1264,7 +1263,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("ImportanceAction", (IDataParameter) _Rules.Parameters.ImportanceAction);
+                        AggregateParameter data = new AggregateParameter("ImportanceAction", _Rules.Parameters.ImportanceAction);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1277,7 +1276,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("ModifyCategoryEnable", (IDataParameter) _Rules.Parameters.ModifyCategoryEnable);
+                        AggregateParameter data = new AggregateParameter("ModifyCategoryEnable", _Rules.Parameters.ModifyCategoryEnable);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1290,7 +1289,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("ModifyCategoryType", (IDataParameter) _Rules.Parameters.ModifyCategoryType);
+                        AggregateParameter data = new AggregateParameter("ModifyCategoryType", _Rules.Parameters.ModifyCategoryType);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1303,7 +1302,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("ModifyCategory", (IDataParameter) _Rules.Parameters.ModifyCategory);
+                        AggregateParameter data = new AggregateParameter("ModifyCategory", _Rules.Parameters.ModifyCategory);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1316,7 +1315,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("ModifySubjectEnable", (IDataParameter) _Rules.Parameters.ModifySubjectEnable);
+                        AggregateParameter data = new AggregateParameter("ModifySubjectEnable", _Rules.Parameters.ModifySubjectEnable);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
@@ -1329,7 +1328,7 @@ namespace BelveNex
                 {
                     get
                     {
-                        AggregateParameter data = new AggregateParameter("ModifySubject", (IDataParameter) _Rules.Parameters.ModifySubject);
+                        AggregateParameter data = new AggregateParameter("ModifySubject", _Rules.Parameters.ModifySubject);
                         _clause._entity.Query.AddAggregateParameter(data);
                         return data;
                     }
