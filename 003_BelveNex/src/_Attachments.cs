@@ -22,7 +22,7 @@ namespace BelveNex
 		{
 			// New rows start with ReplyID 0 and an empty FilePath, so an added row that is saved
 			// without setting them still fills both insert parameters.
-			dataTable.Columns["ReplyID"].DefaultValue = (int)0;
+			dataTable.Columns["ReplyID"].DefaultValue = 0;
 			dataTable.Columns["FilePath"].DefaultValue = ("");
 		}
 

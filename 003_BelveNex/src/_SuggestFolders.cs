@@ -32,14 +32,14 @@ namespace BelveNex
 		/// </summary>
 		protected override void SetColumnDefaults(System.Data.DataTable dataTable)
 		{
-			dataTable.Columns["FolderPath"].DefaultValue = (object)("");
-			dataTable.Columns["EntryID"].DefaultValue = (object)("");
-			dataTable.Columns["StoreID"].DefaultValue = (object)("");
-			dataTable.Columns["Domain"].DefaultValue = (object)("");
-			dataTable.Columns["Firstname"].DefaultValue = (object)("");
-			dataTable.Columns["Lastname"].DefaultValue = (object)("");
-			dataTable.Columns["Keywords"].DefaultValue = (object)("");
-			dataTable.Columns["FolderName"].DefaultValue = (object)("");
+			dataTable.Columns["FolderPath"].DefaultValue = "";
+			dataTable.Columns["EntryID"].DefaultValue = "";
+			dataTable.Columns["StoreID"].DefaultValue = "";
+			dataTable.Columns["Domain"].DefaultValue = "";
+			dataTable.Columns["Firstname"].DefaultValue = "";
+			dataTable.Columns["Lastname"].DefaultValue = "";
+			dataTable.Columns["Keywords"].DefaultValue = "";
+			dataTable.Columns["FolderName"].DefaultValue = "";
 		}
 		
 		public override void AddNew()

@@ -22,7 +22,7 @@ namespace BelveNex
 		{
 			// New rows start with TemplateID 0 and an empty FilePath, so an added row that is
 			// saved without setting them still fills both insert parameters.
-			dataTable.Columns["TemplateID"].DefaultValue = (int)0;
+			dataTable.Columns["TemplateID"].DefaultValue = 0;
 			dataTable.Columns["FilePath"].DefaultValue = ("");
 		}
 
