@@ -130,7 +130,7 @@ namespace BelveNex
 			// Message age applies only to rule type 5. The ids 99 and 100 are the "Custom Days"
 			// and "Between Two Dates" entries in the MessageTime mapping, so they show their own
 			// values instead of a mapped label.
-			if (_rules.RuleType == 5)
+			if (_rules.RuleType == (int)RuleSettings.RuleType.reTypeAfterTime)
 			{
 				if (_rules.MsgAgeID == 99)
 				{
@@ -163,7 +163,7 @@ namespace BelveNex
 
 			// Rule types 8 and 9 get no Property Matching row. Any other PropertyMatchType value
 			// than 0 prints as OR.
-			if (_rules.RuleType != 9 && _rules.RuleType != 8)
+			if (_rules.RuleType != (int)RuleSettings.RuleType.reTypeDuplicateScan && _rules.RuleType != (int)RuleSettings.RuleType.reTypeActionsPerSchedule)
 			{
 				if (_rules.PropertyMatchType == 0)
 				{
@@ -199,7 +199,7 @@ namespace BelveNex
 				addFormattedAddresses(rulesDataTable, _rules.CcAddress, "Cc Address");
 			}
 
-			if (_rules.RuleType == 9)
+			if (_rules.RuleType == (int)RuleSettings.RuleType.reTypeDuplicateScan)
 			{
 				if (_rules.DupSubject)
 				{
@@ -273,7 +273,7 @@ namespace BelveNex
 				rulesDataTable.Rows.Add(new object[] { "Importance", map("Importance", _rules.Importance) });
 			}
 
-			if (_rules.Status != 2)
+			if (_rules.Status != (int)RuleSettings.MessageStatus.rmAny)
 			{
 				rulesDataTable.Rows.Add(new object[] { "Status", map("Status", _rules.Status) });
 			}
@@ -482,11 +482,11 @@ namespace BelveNex
 				rulesDataTable.Rows.Add(new object[] { "Stop Processing Action", "Enabled" });
 			}
 
-			if (_rules.RuleRunMode == 0)
+			if (_rules.RuleRunMode == (int)RuleSettings.RunMode.rmAuto)
 			{
 				rulesDataTable.Rows.Add(new object[] { "Run Mode", "Auto" });
 			}
-			else if (_rules.RuleRunMode == 1)
+			else if (_rules.RuleRunMode == (int)RuleSettings.RunMode.rmScheduled)
 			{
 				svalue = string.Empty;
 				if (_rules.RuleDayMon) svalue += "Mon-";
@@ -502,7 +502,7 @@ namespace BelveNex
 
 				rulesDataTable.Rows.Add(new object[] { "Run Mode", "Scheduled: " + svalue });
 			}
-			else if (_rules.RuleRunMode == 2)
+			else if (_rules.RuleRunMode == (int)RuleSettings.RunMode.rmOnceDaily)
 			{
 				// 7 means every day. Other values index DayNames, where 0 is Sunday, so only 0–6
 				// are valid there.
@@ -522,7 +522,7 @@ namespace BelveNex
 										_rules.RunOnceMinute + " " + _rules.RunOnceMeridian });
 				}
 			}
-			else if (_rules.RuleRunMode == 3)
+			else if (_rules.RuleRunMode == (int)RuleSettings.RunMode.rmManually)
 			{
 				rulesDataTable.Rows.Add(new object[] { "Run Mode", "Manual" });
 			}
