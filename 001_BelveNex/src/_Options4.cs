@@ -829,12 +829,12 @@ namespace BelveNex
 			}
 		}
 		
-		virtual public System.String s_Attachments4eparator
+		virtual public System.String s_AttachmentSeparator
 		{
 			get
 			{
 				// Reads the AttachmentSeparator column; the property name differs from the column
-				// name, so bindings by name must use s_Attachments4eparator.
+				// name, so bindings by name must use s_AttachmentSeparator.
 				return this.IsColumnNull("AttachmentSeparator") ? string.Empty : base.GetintAsString("AttachmentSeparator");
 			}
 			
@@ -975,11 +975,11 @@ namespace BelveNex
 			}
 		}
 		
-		virtual public System.String s_Rules4etStatus
+		virtual public System.String s_RuleSetStatus
 		{
 			get
 			{
-				// Reads the RuleSetStatus column under the property name s_Rules4etStatus; string
+				// Reads the RuleSetStatus column under the property name s_RuleSetStatus; string
 				// bindings must use that exact name.
 				return this.IsColumnNull("RuleSetStatus") ? string.Empty : base.GetintAsString("RuleSetStatus");
 			}
@@ -993,11 +993,11 @@ namespace BelveNex
 			}
 		}
 		
-		virtual public System.String s_Rules4etAge
+		virtual public System.String s_RuleSetAge
 		{
 			get
 			{
-				// Reads the RuleSetAge column under the property name s_Rules4etAge; string
+				// Reads the RuleSetAge column under the property name s_RuleSetAge; string
 				// bindings must use that exact name.
 				return this.IsColumnNull("RuleSetAge") ? string.Empty : base.GetintAsString("RuleSetAge");
 			}
@@ -1737,8 +1737,8 @@ namespace BelveNex
 		/// <summary>
 		/// The values must equal the string property names exactly as declared, since code that
 		/// finds a property by name will fail on any other spelling. For that reason
-		/// AttachmentSeparator maps to "s_Attachments4eparator", and RuleSetStatus and RuleSetAge
-		/// map to "s_Rules4etStatus" and "s_Rules4etAge".
+		/// AttachmentSeparator maps to "s_AttachmentSeparator", and RuleSetStatus and RuleSetAge
+		/// map to "s_RuleSetStatus" and "s_RuleSetAge".
 		/// </summary>
 		public class StringPropertyNames
 		{
@@ -1757,10 +1757,10 @@ namespace BelveNex
 			public const string AttachmentNaming1 = "s_AttachmentNaming1";
 			public const string AttachmentNaming2 = "s_AttachmentNaming2";
 			/// <summary>
-			/// This constant must match the declared property s_Attachments4eparator and not the
+			/// This constant must match the declared property s_AttachmentSeparator and not the
 			/// column name.
 			/// </summary>
-			public const string AttachmentSeparator = "s_Attachments4eparator";
+			public const string AttachmentSeparator = "s_AttachmentSeparator";
 			public const string AttachmentRemoveIndicator = "s_AttachmentRemoveIndicator";
 			public const string AttachmentLink = "s_AttachmentLink";
 			public const string RuleAddName = "s_RuleAddName";
@@ -1769,8 +1769,8 @@ namespace BelveNex
 			public const string RuleAddSubject = "s_RuleAddSubject";
 			public const string RuleAddImportance = "s_RuleAddImportance";
 			public const string RuleAddCategory = "s_RuleAddCategory";
-			public const string RuleSetStatus = "s_Rules4etStatus";
-			public const string RuleSetAge = "s_Rules4etAge";
+			public const string RuleSetStatus = "s_RuleSetStatus";
+			public const string RuleSetAge = "s_RuleSetAge";
 			public const string DBVersion = "s_DBVersion";
 			public const string AttachmentNaming3 = "s_AttachmentNaming3";
 			public const string AttachmentNaming4 = "s_AttachmentNaming4";
@@ -2284,18 +2284,18 @@ namespace BelveNex
 			}
 			
 			/// <summary>
-			/// Cached in _Attachments4eparator_W; WhereClauseReset must clear that same field.
+			/// Cached in _AttachmentSeparator_W; WhereClauseReset must clear that same field.
 			/// </summary>
 			public WhereParameter AttachmentSeparator
 			{
 				get
 				{
-					if(_Attachments4eparator_W == null)
+					if(_AttachmentSeparator_W == null)
 					{
-						_Attachments4eparator_W = TearOff.AttachmentSeparator;
+						_AttachmentSeparator_W = TearOff.AttachmentSeparator;
 					}
 
-					return _Attachments4eparator_W;
+					return _AttachmentSeparator_W;
 				}
 			}
 			
@@ -2407,12 +2407,12 @@ namespace BelveNex
 			{
 				get
 				{
-					if(_Rules4etStatus_W == null)
+					if(_RuleSetStatus_W == null)
 					{
-						_Rules4etStatus_W = TearOff.RuleSetStatus;
+						_RuleSetStatus_W = TearOff.RuleSetStatus;
 					}
 
-					return _Rules4etStatus_W;
+					return _RuleSetStatus_W;
 				}
 			}
 			
@@ -2420,12 +2420,12 @@ namespace BelveNex
 			{
 				get
 				{
-					if(_Rules4etAge_W == null)
+					if(_RuleSetAge_W == null)
 					{
-						_Rules4etAge_W = TearOff.RuleSetAge;
+						_RuleSetAge_W = TearOff.RuleSetAge;
 					}
 
-					return _Rules4etAge_W;
+					return _RuleSetAge_W;
 				}
 			}
 			
@@ -2502,7 +2502,7 @@ namespace BelveNex
 				_ExportSeparator_W = null;
 				_AttachmentNaming1_W = null;
 				_AttachmentNaming2_W = null;
-				_Attachments4eparator_W = null;
+				_AttachmentSeparator_W = null;
 				_AttachmentRemoveIndicator_W = null;
 				_AttachmentLink_W = null;
 				_RuleAddName_W = null;
@@ -2511,8 +2511,8 @@ namespace BelveNex
 				_RuleAddSubject_W = null;
 				_RuleAddImportance_W = null;
 				_RuleAddCategory_W = null;
-				_Rules4etStatus_W = null;
-				_Rules4etAge_W = null;
+				_RuleSetStatus_W = null;
+				_RuleSetAge_W = null;
 				_DBVersion_W = null;
 				_AttachmentNaming3_W = null;
 				_AttachmentNaming4_W = null;
@@ -2536,7 +2536,7 @@ namespace BelveNex
 			private WhereParameter _ExportSeparator_W = null;
 			private WhereParameter _AttachmentNaming1_W = null;
 			private WhereParameter _AttachmentNaming2_W = null;
-			private WhereParameter _Attachments4eparator_W = null;
+			private WhereParameter _AttachmentSeparator_W = null;
 			private WhereParameter _AttachmentRemoveIndicator_W = null;
 			private WhereParameter _AttachmentLink_W = null;
 			private WhereParameter _RuleAddName_W = null;
@@ -2545,8 +2545,8 @@ namespace BelveNex
 			private WhereParameter _RuleAddSubject_W = null;
 			private WhereParameter _RuleAddImportance_W = null;
 			private WhereParameter _RuleAddCategory_W = null;
-			private WhereParameter _Rules4etStatus_W = null;
-			private WhereParameter _Rules4etAge_W = null;
+			private WhereParameter _RuleSetStatus_W = null;
+			private WhereParameter _RuleSetAge_W = null;
 			private WhereParameter _DBVersion_W = null;
 			private WhereParameter _AttachmentNaming3_W = null;
 			private WhereParameter _AttachmentNaming4_W = null;
@@ -3090,12 +3090,12 @@ namespace BelveNex
 			{
 				get
 				{
-					if(_Attachments4eparator_W == null)
+					if(_AttachmentSeparator_W == null)
 					{
-						_Attachments4eparator_W = TearOff.AttachmentSeparator;
+						_AttachmentSeparator_W = TearOff.AttachmentSeparator;
 					}
 
-					return _Attachments4eparator_W;
+					return _AttachmentSeparator_W;
 				}
 			}	
 			
@@ -3207,12 +3207,12 @@ namespace BelveNex
 			{
 				get
 				{
-					if(_Rules4etStatus_W == null)
+					if(_RuleSetStatus_W == null)
 					{
-						_Rules4etStatus_W = TearOff.RuleSetStatus;
+						_RuleSetStatus_W = TearOff.RuleSetStatus;
 					}
 
-					return _Rules4etStatus_W;
+					return _RuleSetStatus_W;
 				}
 			}	
 			
@@ -3220,12 +3220,12 @@ namespace BelveNex
 			{
 				get
 				{
-					if(_Rules4etAge_W == null)
+					if(_RuleSetAge_W == null)
 					{
-						_Rules4etAge_W = TearOff.RuleSetAge;
+						_RuleSetAge_W = TearOff.RuleSetAge;
 					}
 
-					return _Rules4etAge_W;
+					return _RuleSetAge_W;
 				}
 			}	
 			
@@ -3301,7 +3301,7 @@ namespace BelveNex
 				_ExportSeparator_W = null;
 				_AttachmentNaming1_W = null;
 				_AttachmentNaming2_W = null;
-				_Attachments4eparator_W = null;
+				_AttachmentSeparator_W = null;
 				_AttachmentRemoveIndicator_W = null;
 				_AttachmentLink_W = null;
 				_RuleAddName_W = null;
@@ -3310,8 +3310,8 @@ namespace BelveNex
 				_RuleAddSubject_W = null;
 				_RuleAddImportance_W = null;
 				_RuleAddCategory_W = null;
-				_Rules4etStatus_W = null;
-				_Rules4etAge_W = null;
+				_RuleSetStatus_W = null;
+				_RuleSetAge_W = null;
 				_DBVersion_W = null;
 				_AttachmentNaming3_W = null;
 				_AttachmentNaming4_W = null;
@@ -3335,7 +3335,7 @@ namespace BelveNex
 			private AggregateParameter _ExportSeparator_W = null;
 			private AggregateParameter _AttachmentNaming1_W = null;
 			private AggregateParameter _AttachmentNaming2_W = null;
-			private AggregateParameter _Attachments4eparator_W = null;
+			private AggregateParameter _AttachmentSeparator_W = null;
 			private AggregateParameter _AttachmentRemoveIndicator_W = null;
 			private AggregateParameter _AttachmentLink_W = null;
 			private AggregateParameter _RuleAddName_W = null;
@@ -3344,8 +3344,8 @@ namespace BelveNex
 			private AggregateParameter _RuleAddSubject_W = null;
 			private AggregateParameter _RuleAddImportance_W = null;
 			private AggregateParameter _RuleAddCategory_W = null;
-			private AggregateParameter _Rules4etStatus_W = null;
-			private AggregateParameter _Rules4etAge_W = null;
+			private AggregateParameter _RuleSetStatus_W = null;
+			private AggregateParameter _RuleSetAge_W = null;
 			private AggregateParameter _DBVersion_W = null;
 			private AggregateParameter _AttachmentNaming3_W = null;
 			private AggregateParameter _AttachmentNaming4_W = null;
