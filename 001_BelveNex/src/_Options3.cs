@@ -23,34 +23,34 @@ namespace BelveNex
 		/// </summary>
 		protected override void SetColumnDefaults(System.Data.DataTable dataTable)
 		{
-			dataTable.Columns["OnStartRunAll"].DefaultValue = ((bool)(Convert.ChangeType(true, typeof(bool))));
-			dataTable.Columns["OnStartUnsnooze"].DefaultValue = ((bool)(Convert.ChangeType(true, typeof(bool))));
-			dataTable.Columns["OnStartPause"].DefaultValue = ((bool)(Convert.ChangeType(false, typeof(bool))));
-			dataTable.Columns["ManualRules"].DefaultValue = ((bool)(Convert.ChangeType(false, typeof(bool))));
-			dataTable.Columns["DisplayProgress"].DefaultValue = ((bool)(Convert.ChangeType(true, typeof(bool))));
-			dataTable.Columns["RunMinimized"].DefaultValue = ((bool)(Convert.ChangeType(false, typeof(bool))));
-			dataTable.Columns["ExportNaming1"].DefaultValue = ((int)(Convert.ChangeType(1, typeof(int))));
-			dataTable.Columns["ExportNaming2"].DefaultValue = ((int)(Convert.ChangeType(4, typeof(int))));
-			dataTable.Columns["ExportNaming3"].DefaultValue = ((int)(Convert.ChangeType(0, typeof(int))));
-			dataTable.Columns["ExportNaming4"].DefaultValue = ((int)(Convert.ChangeType(0, typeof(int))));
-			dataTable.Columns["ExportSeparator"].DefaultValue = ((int)(Convert.ChangeType(0, typeof(int))));
-			dataTable.Columns["AttachmentNaming1"].DefaultValue = ((int)(Convert.ChangeType(0, typeof(int))));
-			dataTable.Columns["AttachmentNaming2"].DefaultValue = ((int)(Convert.ChangeType(0, typeof(int))));
-			dataTable.Columns["AttachmentSeparator"].DefaultValue = ((int)(Convert.ChangeType(0, typeof(int))));
-			dataTable.Columns["AttachmentRemoveIndicator"].DefaultValue = ((bool)(Convert.ChangeType(true, typeof(bool))));
-			dataTable.Columns["AttachmentLink"].DefaultValue = ((bool)(Convert.ChangeType(true, typeof(bool))));
-			dataTable.Columns["RuleAddName"].DefaultValue = ((int)(Convert.ChangeType(0, typeof(int))));
-			dataTable.Columns["RuleAddFrom"].DefaultValue = ((bool)(Convert.ChangeType(true, typeof(bool))));
-			dataTable.Columns["RuleAddTo"].DefaultValue = ((bool)(Convert.ChangeType(false, typeof(bool))));
-			dataTable.Columns["RuleAddSubject"].DefaultValue = ((bool)(Convert.ChangeType(false, typeof(bool))));
-			dataTable.Columns["RuleAddImportance"].DefaultValue = ((bool)(Convert.ChangeType(false, typeof(bool))));
-			dataTable.Columns["RuleAddCategory"].DefaultValue = ((bool)(Convert.ChangeType(false, typeof(bool))));
-			dataTable.Columns["RuleSetStatus"].DefaultValue = ((int)(Convert.ChangeType(0, typeof(int))));
+			dataTable.Columns["OnStartRunAll"].DefaultValue = true;
+			dataTable.Columns["OnStartUnsnooze"].DefaultValue = true;
+			dataTable.Columns["OnStartPause"].DefaultValue = false;
+			dataTable.Columns["ManualRules"].DefaultValue = false;
+			dataTable.Columns["DisplayProgress"].DefaultValue = true;
+			dataTable.Columns["RunMinimized"].DefaultValue = false;
+			dataTable.Columns["ExportNaming1"].DefaultValue = 1;
+			dataTable.Columns["ExportNaming2"].DefaultValue = 4;
+			dataTable.Columns["ExportNaming3"].DefaultValue = 0;
+			dataTable.Columns["ExportNaming4"].DefaultValue = 0;
+			dataTable.Columns["ExportSeparator"].DefaultValue = 0;
+			dataTable.Columns["AttachmentNaming1"].DefaultValue = 0;
+			dataTable.Columns["AttachmentNaming2"].DefaultValue = 0;
+			dataTable.Columns["AttachmentSeparator"].DefaultValue = 0;
+			dataTable.Columns["AttachmentRemoveIndicator"].DefaultValue = true;
+			dataTable.Columns["AttachmentLink"].DefaultValue = true;
+			dataTable.Columns["RuleAddName"].DefaultValue = 0;
+			dataTable.Columns["RuleAddFrom"].DefaultValue = true;
+			dataTable.Columns["RuleAddTo"].DefaultValue = false;
+			dataTable.Columns["RuleAddSubject"].DefaultValue = false;
+			dataTable.Columns["RuleAddImportance"].DefaultValue = false;
+			dataTable.Columns["RuleAddCategory"].DefaultValue = false;
+			dataTable.Columns["RuleSetStatus"].DefaultValue = 0;
 			// RuleSetAge starts at 13, while every other integer setting except ExportNaming1 and
 			// ExportNaming2 starts at 0.
-			dataTable.Columns["RuleSetAge"].DefaultValue = ((int)(Convert.ChangeType(13, typeof(int))));
+			dataTable.Columns["RuleSetAge"].DefaultValue = 13;
 			// DBVersion starts as an empty string, not as a database null.
-			dataTable.Columns["DBVersion"].DefaultValue = ((string)(Convert.ChangeType("", typeof(string))));
+			dataTable.Columns["DBVersion"].DefaultValue = "";
 		}
 
 		public override void AddNew()

@@ -35,58 +35,58 @@ namespace BelveNex
 			// A new record starts with an empty DBVersion rather than null. The s_DBVersion getter
 			// returns the same empty string for a null column, so the two cases look alike through
 			// that property.
-			dataTable.Columns["DBVersion"].DefaultValue = ((object)(""));
-			dataTable.Columns["OnStartRunAll"].DefaultValue = ((object)(true));
-			dataTable.Columns["OnStartUnsnooze"].DefaultValue = ((object)(true));
-			dataTable.Columns["UnsnoozeUnread"].DefaultValue = ((object)(true));
-			dataTable.Columns["OnStartPause"].DefaultValue = ((object)(false));
-			dataTable.Columns["ManualRules"].DefaultValue = ((object)(false));
-			dataTable.Columns["DisplayProgress"].DefaultValue = ((object)(true));
-			dataTable.Columns["RunMinimized"].DefaultValue = ((object)(false));
+			dataTable.Columns["DBVersion"].DefaultValue = "";
+			dataTable.Columns["OnStartRunAll"].DefaultValue = true;
+			dataTable.Columns["OnStartUnsnooze"].DefaultValue = true;
+			dataTable.Columns["UnsnoozeUnread"].DefaultValue = true;
+			dataTable.Columns["OnStartPause"].DefaultValue = false;
+			dataTable.Columns["ManualRules"].DefaultValue = false;
+			dataTable.Columns["DisplayProgress"].DefaultValue = true;
+			dataTable.Columns["RunMinimized"].DefaultValue = false;
 			// ExportNaming1 starts at 1 and ExportNaming2 at 4, while the other naming and
 			// separator integers start at 0. The meaning of these numbers is decided outside this
 			// class.
-			dataTable.Columns["ExportNaming1"].DefaultValue = ((object)(1));
-			dataTable.Columns["ExportNaming2"].DefaultValue = ((object)(4));
-			dataTable.Columns["ExportNaming3"].DefaultValue = ((object)(0));
-			dataTable.Columns["ExportNaming4"].DefaultValue = ((object)(0));
-			dataTable.Columns["ExportSeparator"].DefaultValue = ((object)(0));
-			dataTable.Columns["ExportRemoveReFw"].DefaultValue = ((object)(false));
-			dataTable.Columns["AttachmentNaming1"].DefaultValue = ((object)(0));
-			dataTable.Columns["AttachmentNaming2"].DefaultValue = ((object)(0));
-			dataTable.Columns["AttachmentSeparator"].DefaultValue = ((object)(0));
-			dataTable.Columns["AttachmentRemoveIndicator"].DefaultValue = ((object)(true));
-			dataTable.Columns["AttachmentLink"].DefaultValue = ((object)(true));
-			dataTable.Columns["AttachmentRemoveInline"].DefaultValue = ((object)(false));
-			dataTable.Columns["AttachmentKeepIcon"].DefaultValue = ((object)(false));
-			dataTable.Columns["RuleAddName"].DefaultValue = ((object)(0));
-			dataTable.Columns["RuleAddFrom"].DefaultValue = ((object)(true));
-			dataTable.Columns["RuleAddTo"].DefaultValue = ((object)(false));
-			dataTable.Columns["RuleAddSubject"].DefaultValue = ((object)(false));
-			dataTable.Columns["RuleAddImportance"].DefaultValue = ((object)(false));
-			dataTable.Columns["RuleAddCategory"].DefaultValue = ((object)(false));
-			dataTable.Columns["RuleSetStatus"].DefaultValue = ((object)(0));
+			dataTable.Columns["ExportNaming1"].DefaultValue = 1;
+			dataTable.Columns["ExportNaming2"].DefaultValue = 4;
+			dataTable.Columns["ExportNaming3"].DefaultValue = 0;
+			dataTable.Columns["ExportNaming4"].DefaultValue = 0;
+			dataTable.Columns["ExportSeparator"].DefaultValue = 0;
+			dataTable.Columns["ExportRemoveReFw"].DefaultValue = false;
+			dataTable.Columns["AttachmentNaming1"].DefaultValue = 0;
+			dataTable.Columns["AttachmentNaming2"].DefaultValue = 0;
+			dataTable.Columns["AttachmentSeparator"].DefaultValue = 0;
+			dataTable.Columns["AttachmentRemoveIndicator"].DefaultValue = true;
+			dataTable.Columns["AttachmentLink"].DefaultValue = true;
+			dataTable.Columns["AttachmentRemoveInline"].DefaultValue = false;
+			dataTable.Columns["AttachmentKeepIcon"].DefaultValue = false;
+			dataTable.Columns["RuleAddName"].DefaultValue = 0;
+			dataTable.Columns["RuleAddFrom"].DefaultValue = true;
+			dataTable.Columns["RuleAddTo"].DefaultValue = false;
+			dataTable.Columns["RuleAddSubject"].DefaultValue = false;
+			dataTable.Columns["RuleAddImportance"].DefaultValue = false;
+			dataTable.Columns["RuleAddCategory"].DefaultValue = false;
+			dataTable.Columns["RuleSetStatus"].DefaultValue = 0;
 			// RuleSetAge starts at 13 and ScanDelay at 8. Neither value is checked against a range
 			// here.
-			dataTable.Columns["RuleSetAge"].DefaultValue = ((object)(13));
-			dataTable.Columns["AttachmentNaming3"].DefaultValue = ((object)(0));
-			dataTable.Columns["AttachmentNaming4"].DefaultValue = ((object)(0));
-			dataTable.Columns["DeskTopAlertsMinimized"].DefaultValue = ((object)(false));
-			dataTable.Columns["ScanDelay"].DefaultValue = ((object)(8));
-			dataTable.Columns["UpdateCheckOnStart"].DefaultValue = ((object)(true));
+			dataTable.Columns["RuleSetAge"].DefaultValue = 13;
+			dataTable.Columns["AttachmentNaming3"].DefaultValue = 0;
+			dataTable.Columns["AttachmentNaming4"].DefaultValue = 0;
+			dataTable.Columns["DeskTopAlertsMinimized"].DefaultValue = false;
+			dataTable.Columns["ScanDelay"].DefaultValue = 8;
+			dataTable.Columns["UpdateCheckOnStart"].DefaultValue = true;
 			// The theme is stored as a name string, so a renamed theme will not match rows that
 			// already hold the old name.
-			dataTable.Columns["Theme"].DefaultValue = ((object)("Office2010Silver"));
+			dataTable.Columns["Theme"].DefaultValue = "Office2010Silver";
 			// ThemeCustomColor starts at -1, unlike the other integer defaults.
 			dataTable.Columns["ThemeCustomColor"].DefaultValue =
-				((object)(-1));
-			dataTable.Columns["OnlyExecuteMatched"].DefaultValue = ((object)(false));
-			dataTable.Columns["LogRuleEvents"].DefaultValue = ((object)(true));
-			dataTable.Columns["TruncateEvents"].DefaultValue = ((object)(true));
+				-1;
+			dataTable.Columns["OnlyExecuteMatched"].DefaultValue = false;
+			dataTable.Columns["LogRuleEvents"].DefaultValue = true;
+			dataTable.Columns["TruncateEvents"].DefaultValue = true;
 			// MaxRuleEvents starts at 10000. It sits beside TruncateEvents and LogRuleEvents, but
 			// no limit is enforced in this class.
-			dataTable.Columns["MaxRuleEvents"].DefaultValue = ((object)(10000));
-			dataTable.Columns["AutoUpdateCheck"].DefaultValue = ((object)(true));
+			dataTable.Columns["MaxRuleEvents"].DefaultValue = 10000;
+			dataTable.Columns["AutoUpdateCheck"].DefaultValue = true;
 		}
 
 		/// <summary>
