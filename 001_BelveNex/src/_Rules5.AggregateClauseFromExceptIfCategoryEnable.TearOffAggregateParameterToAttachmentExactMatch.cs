@@ -822,10 +822,8 @@ namespace BelveNex
 					get
 					{
 						// The name string must match the column that Parameters.RuleID describes,
-						// since the two are paired here. Because of the "as" cast, the second
-						// argument is null rather than an exception if the parameter object is not
-						// an IDataParameter.
-						AggregateParameter parameter = new AggregateParameter("RuleID", ((BelveNex._Rules5.Parameters.RuleID) as IDataParameter));
+						// since the two are paired here.
+						AggregateParameter parameter = new AggregateParameter("RuleID", BelveNex._Rules5.Parameters.RuleID);
 						// Registration happens before the parameter is returned, so the caller
 						// receives an object the query already holds. Configuring it afterwards
 						// changes the registered instance.
@@ -840,7 +838,7 @@ namespace BelveNex
 					{
 						// Same create-and-register pattern, keyed to RuleGroupID. Each read adds
 						// another parameter.
-						AggregateParameter parameter = new AggregateParameter("RuleGroupID", ((BelveNex._Rules5.Parameters.RuleGroupID) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("RuleGroupID", BelveNex._Rules5.Parameters.RuleGroupID);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -850,7 +848,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("RuleName", ((BelveNex._Rules5.Parameters.RuleName) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("RuleName", BelveNex._Rules5.Parameters.RuleName);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -860,7 +858,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("Active", ((BelveNex._Rules5.Parameters.Active) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("Active", BelveNex._Rules5.Parameters.Active);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -870,7 +868,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("RuleType", ((BelveNex._Rules5.Parameters.RuleType) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("RuleType", BelveNex._Rules5.Parameters.RuleType);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -880,7 +878,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("SortID", ((BelveNex._Rules5.Parameters.SortID) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("SortID", BelveNex._Rules5.Parameters.SortID);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -892,7 +890,7 @@ namespace BelveNex
 					{
 						// The name passed here and the Parameters member must stay in step if the
 						// column is renamed, because nothing checks that they match.
-						AggregateParameter parameter = new AggregateParameter("SourceFolderPath", ((BelveNex._Rules5.Parameters.SourceFolderPath) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("SourceFolderPath", BelveNex._Rules5.Parameters.SourceFolderPath);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -902,7 +900,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("SrcEntryID", ((BelveNex._Rules5.Parameters.SrcEntryID) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("SrcEntryID", BelveNex._Rules5.Parameters.SrcEntryID);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -912,7 +910,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("SrcStoreID", ((BelveNex._Rules5.Parameters.SrcStoreID) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("SrcStoreID", BelveNex._Rules5.Parameters.SrcStoreID);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -922,7 +920,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("FromAddress", ((BelveNex._Rules5.Parameters.FromAddress) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("FromAddress", BelveNex._Rules5.Parameters.FromAddress);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -932,7 +930,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("ToAddress", ((BelveNex._Rules5.Parameters.ToAddress) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("ToAddress", BelveNex._Rules5.Parameters.ToAddress);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -942,7 +940,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("SubjectClause", ((BelveNex._Rules5.Parameters.SubjectClause) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("SubjectClause", BelveNex._Rules5.Parameters.SubjectClause);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -952,7 +950,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("Subject", ((BelveNex._Rules5.Parameters.Subject) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("Subject", BelveNex._Rules5.Parameters.Subject);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -962,7 +960,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("MessageClause", ((BelveNex._Rules5.Parameters.MessageClause) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("MessageClause", BelveNex._Rules5.Parameters.MessageClause);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -972,7 +970,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("Message", ((BelveNex._Rules5.Parameters.Message) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("Message", BelveNex._Rules5.Parameters.Message);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -982,7 +980,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("CategoryClause", ((BelveNex._Rules5.Parameters.CategoryClause) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("CategoryClause", BelveNex._Rules5.Parameters.CategoryClause);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -992,7 +990,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("Category", ((BelveNex._Rules5.Parameters.Category) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("Category", BelveNex._Rules5.Parameters.Category);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -1002,7 +1000,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("Importance", ((BelveNex._Rules5.Parameters.Importance) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("Importance", BelveNex._Rules5.Parameters.Importance);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -1012,7 +1010,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("Status", ((BelveNex._Rules5.Parameters.Status) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("Status", BelveNex._Rules5.Parameters.Status);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -1022,7 +1020,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("FlagStatus", ((BelveNex._Rules5.Parameters.FlagStatus) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("FlagStatus", BelveNex._Rules5.Parameters.FlagStatus);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -1032,7 +1030,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("LastVerb", ((BelveNex._Rules5.Parameters.LastVerb) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("LastVerb", BelveNex._Rules5.Parameters.LastVerb);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -1042,7 +1040,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("MsgAgeID", ((BelveNex._Rules5.Parameters.MsgAgeID) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("MsgAgeID", BelveNex._Rules5.Parameters.MsgAgeID);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -1052,7 +1050,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("AttachmentStatus", ((BelveNex._Rules5.Parameters.AttachmentStatus) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("AttachmentStatus", BelveNex._Rules5.Parameters.AttachmentStatus);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -1062,7 +1060,7 @@ namespace BelveNex
 				{
 					get
 					{
-						AggregateParameter parameter = new AggregateParameter("AttachmentName", ((BelveNex._Rules5.Parameters.AttachmentName) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("AttachmentName", BelveNex._Rules5.Parameters.AttachmentName);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
@@ -1075,7 +1073,7 @@ namespace BelveNex
 						// This is the last uncached creator in this part of the class. Every
 						// property here registers on each read and relies on its AggregateClause
 						// wrapper to avoid duplicates.
-						AggregateParameter parameter = new AggregateParameter("AttachmentExactMatch", ((BelveNex._Rules5.Parameters.AttachmentExactMatch) as IDataParameter));
+						AggregateParameter parameter = new AggregateParameter("AttachmentExactMatch", BelveNex._Rules5.Parameters.AttachmentExactMatch);
 						_clause._entity.Query.AddAggregateParameter(parameter);
 						return parameter;
 					}
