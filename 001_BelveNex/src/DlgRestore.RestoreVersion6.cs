@@ -21,7 +21,7 @@ namespace BelveNex
             int failed = 0;
             progress.Value = 0;
             progress.Maximum = lstRules.CheckedItems.Count;
-            DataModel.Entities c = DataModel.Entities.Create((string)null);
+            DataModel.Entities c = DataModel.Entities.Create(null);
 
             // Lets the form repaint before the wait cursor is shown and the loop blocks the UI
             // thread.
