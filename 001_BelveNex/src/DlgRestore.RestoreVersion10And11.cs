@@ -88,9 +88,8 @@ namespace BelveNex
 
                     var r_type = typeof(DataModel.AddressList);
                     var al = (DataModel.AddressList) Activator.CreateInstance(r_type);
-                    var props = r_type.GetProperties();
                     var oldaddresslistid = 0;
-                    foreach (var Prop in props)
+                    foreach (var Prop in r_type.GetProperties())
                     {
                         try
                         {
@@ -349,8 +348,7 @@ namespace BelveNex
                             {
                                 var newphrase = new RuleToPhrase();
                                 newphrase.RuleID = rule.RuleID;
-                                var ts = phrase.Replace("ph:", "");
-                                newphrase.Phrase = ts;
+                                newphrase.Phrase = phrase.Replace("ph:", "");
                                 dbContext.RuleToPhrases.Add(newphrase);
                             }
                         }

@@ -217,8 +217,7 @@ namespace BelveNex
                                     {
                                         var rtp = new DataModel.RuleToPhrase();
                                         rtp.RuleID = rule.RuleID;
-                                        var simplephrase = phrase.Replace("ph:", "");
-                                        rtp.Phrase = simplephrase;
+                                        rtp.Phrase = phrase.Replace("ph:", "");
                                         Entities.RuleToPhrases.Add(rtp);
                                     }
                                 }
