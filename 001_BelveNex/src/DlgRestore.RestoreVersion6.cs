@@ -106,7 +106,7 @@ namespace BelveNex
                         rule.RuleRunMode = rules6.RuleRunMode;
                         // Run mode 1 also switches on RunOnlyBetween. Other modes leave whatever
                         // value the new rule was created with.
-                        if (rules6.RuleRunMode == 1)
+                        if (rules6.RuleRunMode == (int)DataModel.Rule.RuleRunModes.RunOnceDaily)
                             rule.RunOnlyBetween = true;
                         rule.RuleDayMon = rules6.RuleDayMon;
                         rule.RuleDayTue = rules6.RuleDayTue;

@@ -110,7 +110,7 @@ namespace BelveNex
 						amrule.SortID = rulesv5.SortID;
 
 						amrule.RuleRunMode = rulesv5.RuleRunMode;
-						if (rulesv5.RuleRunMode == 1)
+						if (rulesv5.RuleRunMode == (int)DataModel.Rule.RuleRunModes.RunOnceDaily)
 							amrule.RunOnlyBetween = true;	// in v4 even if you checked the run between box it's not saved so must set it here!
 
 
@@ -536,7 +536,7 @@ namespace BelveNex
 						amrule.SortID = rulesv4.SortID;
 
 						amrule.RuleRunMode = rulesv4.RuleRunMode;
-						if (rulesv4.RuleRunMode == 1)
+						if (rulesv4.RuleRunMode == (int)DataModel.Rule.RuleRunModes.RunOnceDaily)
 							amrule.RunOnlyBetween = true;	// in v4 even if you checked the run between box it's not saved so must set it here!
 
 						amrule.RuleDayMon = rulesv4.RuleDayMon;
