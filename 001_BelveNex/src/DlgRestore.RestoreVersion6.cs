@@ -34,8 +34,8 @@ namespace BelveNex
                 {
                     Rules6 rules6 = new Rules6();
                     rules6.ConnectionString = "Data Source=" + _inputfile + ";New=False;Compress=True;Synchronous=Off";
-                    long Id = ((long)lvi.Tag);
-                    if (rules6.LoadByPrimaryKey(Id))
+                    long ruleid = ((long)lvi.Tag);
+                    if (rules6.LoadByPrimaryKey(ruleid))
                     {
                         // Duplicates are matched by rule name only, comparing against the whole
                         // current store regardless of group.

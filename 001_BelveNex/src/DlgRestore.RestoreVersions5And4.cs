@@ -45,8 +45,8 @@ namespace BelveNex
 					// The list item's Tag must hold the source rule's primary key as a boxed long.
 					// Any other type makes this cast throw, and the rule is skipped by the catch
 					// below.
-					long rule = (long)item.Tag;
-					if (rulesv5.LoadByPrimaryKey(rule))
+					long ruleid = (long)item.Tag;
+					if (rulesv5.LoadByPrimaryKey(ruleid))
 					{
 						// Duplicates are matched by RuleName alone. If several stored rules share
 						// the name, only the first one found is treated as the duplicate.
@@ -474,8 +474,8 @@ namespace BelveNex
 					rulesv4.ConnectionString = @"Data Source=" + _inputfile + ";New=False;Compress=True;Synchronous=Off";
 
 					// Tag must be a boxed long key. Any other type throws and the rule is skipped.
-					long rule = (long)item.Tag;
-					if (rulesv4.LoadByPrimaryKey(rule))
+					long ruleid = (long)item.Tag;
+					if (rulesv4.LoadByPrimaryKey(ruleid))
 					{
 						// Duplicates are found by rule name only. The first match is used.
 						DataModel.Rule amrule = context.Rules.FirstOrDefault(r => r.RuleName == rulesv4.RuleName);
