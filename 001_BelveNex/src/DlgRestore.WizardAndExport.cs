@@ -52,23 +52,23 @@ namespace BelveNex
 			if (!Directory.Exists(folderPath))
 				return enabled;
 
-			string path2 = Path.Combine(folderPath, "BelveNex 4.0");
-			string path3 = Path.Combine(folderPath, "BelveNex 5.0");
-			string path4 = Path.Combine(folderPath, "BelveNex 6.0");
-			string path5 = Path.Combine(folderPath, "BelveNex 7.0");
-			string path6 = Path.Combine(folderPath, "BelveNex 8.0");
-			string path7 = Path.Combine(folderPath, "BelveNex 9.0");
-			string path8 = Path.Combine(folderPath, "BelveNex 10.0");
-			string path9 = Path.Combine(folderPath, "BelveNex 11.0");
+			string path4 = Path.Combine(folderPath, "BelveNex 4.0");
+			string path5 = Path.Combine(folderPath, "BelveNex 5.0");
+			string path6 = Path.Combine(folderPath, "BelveNex 6.0");
+			string path7 = Path.Combine(folderPath, "BelveNex 7.0");
+			string path8 = Path.Combine(folderPath, "BelveNex 8.0");
+			string path9 = Path.Combine(folderPath, "BelveNex 9.0");
+			string path10 = Path.Combine(folderPath, "BelveNex 10.0");
+			string path11 = Path.Combine(folderPath, "BelveNex 11.0");
 
-			string db4 = Path.Combine(path2, "belvenex.db3");
-			string db5 = Path.Combine(path3, "belvenex.db3");
-			string db6 = Path.Combine(path4, "belvenex.db3");
-			string db7 = Path.Combine(path5, "belvenex.db3");
-			string db8 = Path.Combine(path6, "belvenex.db3");
-			string db9 = Path.Combine(path7, "belvenex.db3");
-			string db10 = Path.Combine(path8, "belvenex.db3");
-			string db11 = Path.Combine(path9, "belvenex.db3");
+			string db4 = Path.Combine(path4, "belvenex.db3");
+			string db5 = Path.Combine(path5, "belvenex.db3");
+			string db6 = Path.Combine(path6, "belvenex.db3");
+			string db7 = Path.Combine(path7, "belvenex.db3");
+			string db8 = Path.Combine(path8, "belvenex.db3");
+			string db9 = Path.Combine(path9, "belvenex.db3");
+			string db10 = Path.Combine(path10, "belvenex.db3");
+			string db11 = Path.Combine(path11, "belvenex.db3");
 
 			// A version's radio button is enabled only if its database file exists. Its Tag then
 			// holds that path, which the CheckedChanged handlers read back.
