@@ -2,7 +2,7 @@
 // registry serves. Printing needs a device, so this stand-in lays the document out as plain text
 // instead: ReportDocument.ToString() returns the pages, each with its header, the body (text
 // lines, horizontal lines and tables as rows of cells) and its footer. Only the members that
-// 003_BelveNex/src/DetailsReport.cs calls are here.
+// BelveNexV7/src/DetailsReport.cs calls are here.
 using System;
 using System.Collections.Generic;
 using System.Data;

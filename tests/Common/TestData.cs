@@ -7,7 +7,7 @@ namespace BelveNex.Tests
 {
     /// <summary>
     /// Makes the small databases the tests read: each one is a new SQLite file built from a script
-    /// under tests/data (old versions), or from the version 12 schema that ships in 002_DataModel.
+    /// under tests/data (old versions), or from the version 12 schema that ships in DataModel.
     /// </summary>
     public static class TestData
     {
@@ -59,7 +59,7 @@ namespace BelveNex.Tests
         /// <summary>The current (version 12) database made from the shipped schema.</summary>
         public static string MakeCurrentDb(string path)
         {
-            return MakeDb(path, Path.Combine(Root, "002_DataModel", "schema", "belvenex12.sql"));
+            return MakeDb(path, Path.Combine(Root, "DataModel", "schema", "belvenex12.sql"));
         }
     }
 }

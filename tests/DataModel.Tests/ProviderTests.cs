@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BelveNex.Tests
 {
-    /// <summary>The current database through DataModel.Entities and 004's provider and SQL generator.</summary>
+    /// <summary>The current database through DataModel.Entities and VistaDBEntity's provider and SQL generator.</summary>
     public class ProviderTests
     {
         private static string NewCurrentDb()

@@ -42,7 +42,7 @@ namespace BelveNex.Tests
         private static string V12Db(params string[] more)
         {
             string data = Path.Combine(TestData.Root, "tests", "data");
-            var scripts = new List<string> { Path.Combine(TestData.Root, "002_DataModel", "schema", "belvenex12.sql"), Path.Combine(data, "v12.sql") };
+            var scripts = new List<string> { Path.Combine(TestData.Root, "DataModel", "schema", "belvenex12.sql"), Path.Combine(data, "v12.sql") };
             foreach (string name in more) scripts.Add(Path.Combine(data, name));
             return TestData.MakeDb(Path.Combine(TestData.NewFolder(), "belvenex.vdb6"), scripts.ToArray());
         }

@@ -1,4 +1,4 @@
--- Rows of a small version 12 database (.vdb6), run on top of 002_DataModel/schema/belvenex12.sql:
+-- Rows of a small version 12 database (.vdb6), run on top of DataModel/schema/belvenex12.sql:
 -- what loadv12rules and restorev12rules read.
 INSERT INTO [RuleGroup] ([RuleGroupID], [RuleGroupName]) VALUES (6, 'Family');
 INSERT INTO [RuleGroup] ([RuleGroupID], [RuleGroupName]) VALUES (9, 'Travel');

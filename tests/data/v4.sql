@@ -1,5 +1,5 @@
 -- A small version 4 database at DBVersion 4.0.0, so that Util.UpgradeV4DB still adds
--- Rules.SentOnBehalf, Rules.AlertType and three Options columns: the tables and columns that 001's
+-- Rules.SentOnBehalf, Rules.AlertType and three Options columns: the tables and columns that ruleimport's
 -- loadv4rules and restorev4rules read through Rules4 and RuleGroup4. Three rules in two groups;
 -- in SortID order they are the two "Work" rules, then the "Newsletters" one. Version 4 kept reply
 -- texts in Replies (the later Templates); the third rule replies with the one there.

@@ -1,6 +1,6 @@
 -- A small version 5 database at DBVersion 5.0.0, so that Util.UpgradeV5DB still adds the ten
 -- ExceptIf...Addressbook/SafeSenders/BlockedSenders columns to Rules: the tables and columns that
--- 001's loadv5rules and restorev5rules read through Rules5, RuleGroup5, Templates and
+-- ruleimport's loadv5rules and restorev5rules read through Rules5, RuleGroup5, Templates and
 -- TmplAttachments5. Three rules in two groups;
 -- in SortID order they are the two "Work" rules, then the "Newsletters" one. The third rule replies
 -- with the one template, which has one attachment.

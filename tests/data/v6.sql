@@ -1,4 +1,4 @@
--- A small version 6 database: the tables and columns that 001's loadv6rules and restorev6rules
+-- A small version 6 database: the tables and columns that ruleimport's loadv6rules and restorev6rules
 -- read through Rules6, RuleGroup6, Templates and TmplAttachments6. Three rules in two groups;
 -- in SortID order they are the two "Work" rules, then the "Newsletters" one. The third rule replies
 -- with the one template, which has one attachment.

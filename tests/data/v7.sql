@@ -1,4 +1,4 @@
--- A small version 7 database: the tables and columns that 003_BelveNex's entities read for
+-- A small version 7 database: the tables and columns that BelveNexV7's entities read for
 -- the rules report (DetailsReport), with three rules in two groups. Rule type 99 (Snooze)
 -- stands apart from the types 0 to 9, as RuleSettings.RuleType has it.
 
@@ -242,7 +242,7 @@ INSERT INTO Rules (RuleID, RuleGroupID, RuleName, RuleType, SortID, SourceFolder
 INSERT INTO Rules (RuleID, RuleGroupID, RuleName, Active, RuleType, SortID, SourceFolderPath, FlagStatus, MessageTypes, MessageTypeIds, ForwardEnable, ForwardAddress, ForwardTemplateID)
   VALUES (3, 2, 'Snooze flagged mail', 0, 99, 3, '\\Mailbox\Inbox', 16, 1, '1,2', 1, 'me@example.com', 1);
 
--- For 001's loadv7rules and restorev7rules: Util checks DBVersion (Options' second column), and
+-- For ruleimport's loadv7rules and restorev7rules: Util checks DBVersion (Options' second column), and
 -- the restore copies a template's attachments from TmplAttachments.
 CREATE TABLE Options (
   OptionID INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -1,4 +1,4 @@
--- A small version 8 database: the tables and columns that 001's loadv8rules and restorev8rules
+-- A small version 8 database: the tables and columns that ruleimport's loadv8rules and restorev8rules
 -- read through Rules8, RuleGroup8, Templates and TmplAttachments8. Three rules in two groups;
 -- in SortID order they are the two "Work" rules, then the "Newsletters" one. The third rule replies
 -- with the one template, which has one attachment.

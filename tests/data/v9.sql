@@ -1,4 +1,4 @@
--- A small version 9 database: the tables and columns that 001's loadv9rules and restorev9rules
+-- A small version 9 database: the tables and columns that ruleimport's loadv9rules and restorev9rules
 -- read through Rules, RuleGroup, Templates and TmplAttachments. Three rules in two groups;
 -- in SortID order they are the two "Work" rules, then the "Newsletters" one. The third rule replies
 -- with the one template, which has one attachment.

@@ -1,5 +1,5 @@
 -- Version 12 (12.0.3) database, SQLite dialect: the VistaDB stand-in keeps a .vdb6 as a SQLite file.
--- One table per entity set of DataModel (Model.ssdl), with the column names the model and 001's SQL use.
+-- One table per entity set of DataModel (Model.ssdl), with the column names the model and ruleimport's SQL use.
 
 CREATE TABLE [Actions] (
   [ActionID] INTEGER PRIMARY KEY AUTOINCREMENT,
