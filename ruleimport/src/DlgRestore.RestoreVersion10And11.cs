@@ -469,7 +469,7 @@ namespace BelveNex
             dbContext.Dispose();
             Cursor.Current = Cursors.Default;
             progress.Value = progress.Maximum;
-            lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
+            lblStatus.Text = restoredStatus(failed);
 
         }
     }

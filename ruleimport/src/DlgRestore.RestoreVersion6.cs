@@ -405,7 +405,7 @@ namespace BelveNex
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
             // The bar is forced to full because skipped and failed rules never advanced it.
             progress.Value = progress.Maximum;
-            lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
+            lblStatus.Text = restoredStatus(failed);
         }
     }
 }

@@ -427,7 +427,7 @@ namespace BelveNex
 			Cursor.Current = Cursors.Default;
 			// The bar is filled at the end regardless of how many rules were skipped or failed.
 			progress.Value = progress.Maximum;
-			this.lblStatus.Text = (failed == 0) ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
+			this.lblStatus.Text = restoredStatus(failed);
 		}
 
 	}

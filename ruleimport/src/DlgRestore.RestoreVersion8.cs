@@ -397,7 +397,7 @@ namespace BelveNex
       context.Dispose();
       Cursor.Current = Cursors.Default;
       progress.Value = progress.Maximum;
-      lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
+      lblStatus.Text = restoredStatus(failed);
     }
 
   }

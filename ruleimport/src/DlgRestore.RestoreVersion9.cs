@@ -427,7 +427,7 @@ namespace BelveNex
 
             // The bar is set to full at the end, even when some rules were skipped.
             progress.Value = progress.Maximum;
-            lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
+            lblStatus.Text = restoredStatus(failed);
 
         }
         

@@ -443,7 +443,7 @@ namespace BelveNex
 			Cursor.Current = Cursors.Default;
 			// The bar is forced to full because skipped and failed rules never moved it.
 			progress.Value = progress.Maximum;
-			lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
+			lblStatus.Text = restoredStatus(failed);
 		}
 
 		/// <summary>
@@ -692,7 +692,7 @@ namespace BelveNex
 			Cursor.Current = Cursors.Default;
 			// The bar is forced to full because skipped rules do not move it.
 			progress.Value = progress.Maximum;
-			lblStatus.Text = failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
+			lblStatus.Text = restoredStatus(failed);
 		}
 		
 		private void cmbVersion_SelectedIndexChanged(object sender, EventArgs e)

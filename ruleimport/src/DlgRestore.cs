@@ -237,6 +237,15 @@ namespace BelveNex
             return context;
         }
 
+        /// <summary>
+        /// The finish page's status after a restore: "Rules restored", followed by how many rules
+        /// failed and were left out, if any.
+        /// </summary>
+        private string restoredStatus(int failed)
+        {
+            return failed == 0 ? "Rules restored" : "Rules restored, " + failed + " could not be restored";
+        }
+
         private bool loadrules()
         {
             return true;
