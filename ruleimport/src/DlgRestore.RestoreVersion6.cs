@@ -30,6 +30,7 @@ namespace BelveNex
             foreach (ListViewItem lvi in lstRules.CheckedItems)
             {
                 int newruleid = 0;
+                System.Data.Entity.DbContextTransaction tx = null;
                 try
                 {
                     Rules6 rules6 = new Rules6();
@@ -51,6 +52,9 @@ namespace BelveNex
                         // delete runs.
                         if (r != null && rbReplaceDuplicates.Checked)
                         {
+                            // In replace mode the removal and the copy share a transaction, so a copy that fails
+                            // leaves the stored rule in place.
+                            tx = c.Database.BeginTransaction();
                             int id = r.RuleID;
                             c.Rules.Remove(r);
                             DataModel.Rule.DeleteRuleDependancies(c, id);
@@ -383,6 +387,7 @@ namespace BelveNex
                         // Persists the copied rule fields and the rewritten template ids on the
                         // condition and action rows.
                         c.SaveChanges();
+                        if (tx != null) tx.Commit();
                         // This is a post-increment, so the value shown lags one behind the number
                         // of rules restored. The bar is set to full after the loop.
                         progress.Value = i++;
@@ -398,6 +403,7 @@ namespace BelveNex
                     // rule row is removed again, but a copied template may be left with no rule
                     // pointing to it. The failure is counted and reported in the status label.
                     failed++;
+                    if (tx != null) tx.Rollback();
                     c = dropFailedRule(c, newruleid);
                     continue;
                 }

@@ -37,9 +37,10 @@ namespace BelveNex
 			foreach (ListViewItem item in this.lstRules.CheckedItems)
 			{
 				// An exception at any step abandons the rest of that rule and moves on to the next
-				// checked item. The new rule row is removed again; anything else already saved for
-				// that rule (a deleted duplicate, a new group, a template) stays in the store.
+				// checked item. The new rule row is removed again, and in replace mode the duplicate
+				// is kept; anything else already saved for that rule (a new group, a template) stays.
 				int newruleid = 0;
+				System.Data.Entity.DbContextTransaction tx = null;
 				try
 				{
 					//	Load the saved rule
@@ -62,6 +63,9 @@ namespace BelveNex
 							// and a second rule with the same name is added below.
 							if (this.rbReplaceDuplicates.Checked == true) //	The rule gets deleted if the radio button is set to replace duplicates
 							{
+								// In replace mode the removal and the copy share a transaction, so a copy that fails
+								// leaves the stored rule in place.
+								tx = mydb.Database.BeginTransaction();
 								// The ID is read before Remove so DeleteRuleDependancies can find
 								// that rule's dependent rows. The deletion is saved before the new
 								// rule is inserted.
@@ -409,6 +413,7 @@ namespace BelveNex
 						// This save persists the field assignments on rule, condition and action
 						// made above, including the new template IDs.
 						mydb.SaveChanges();
+						if (tx != null) tx.Commit();
 
 						// The post-increment puts the value shown before the count goes up. For
 						// example, after the first rule the bar reads 0 and prog becomes 1.
@@ -419,6 +424,7 @@ namespace BelveNex
 				catch (Exception)
 				{
 					failed++;
+					if (tx != null) tx.Rollback();
 					mydb = dropFailedRule(mydb, newruleid);
 				}
 			}

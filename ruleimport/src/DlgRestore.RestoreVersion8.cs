@@ -31,6 +31,7 @@ namespace BelveNex
       foreach (ListViewItem item in lstRules.CheckedItems)
       {
         int newruleid = 0;
+        System.Data.Entity.DbContextTransaction tx = null;
         try
         {
           Rules8 rules = new Rules8();
@@ -52,6 +53,9 @@ namespace BelveNex
               continue;
             else if (r != null && rbReplaceDuplicates.Checked)
             {
+              // In replace mode the removal and the copy share a transaction, so a copy that fails
+              // leaves the stored rule in place.
+              tx = context.Database.BeginTransaction();
               int id = r.RuleID;
               context.Rules.Remove(r);
               // The rule id is kept before Remove because the dependent rows are deleted by id.
@@ -378,6 +382,7 @@ namespace BelveNex
             // This final save commits the rule fields and the condition and action values set
             // above, including the new template ids.
             context.SaveChanges();
+            if (tx != null) tx.Commit();
             // cnt is post-incremented, so the bar shows one less than the rules finished. Skipped
             // duplicates and failed rules never reach this line, so the final jump to Maximum
             // after the loop is what fills the bar.
@@ -389,6 +394,7 @@ namespace BelveNex
         catch (Exception)
         {
           failed++;
+          if (tx != null) tx.Rollback();
           context = dropFailedRule(context, newruleid);
         }
       }

@@ -40,6 +40,7 @@ namespace BelveNex
             foreach (ListViewItem li in lstRules.CheckedItems)
             {
                 int newruleid = 0;
+                System.Data.Entity.DbContextTransaction tx = null;
                 try
                 {
                     Rules r = new Rules();
@@ -63,12 +64,15 @@ namespace BelveNex
 
                        if ((dupRule != null) && rbReplaceDuplicates.Checked)
                        {
+                           // In replace mode the removal and the copy share a transaction, so a copy that fails
+                           // leaves the stored rule in place.
+                           tx = context.Database.BeginTransaction();
                            // The id is read before Remove because DeleteRuleDependancies finds the
                            // dependent rows by id once the rule entity is detached.
                            int prevRuleID = dupRule.RuleID;
                            context.Rules.Remove(dupRule);
                            DataModel.Rule.DeleteRuleDependancies(context, prevRuleID);
-                           // The deletion is committed before the replacement rule is inserted, so
+                           // The deletion is saved before the replacement rule is inserted, so
                            // the old rule and its dependencies are gone before a rule with the
                            // same name is added.
                            context.SaveChanges();
@@ -406,6 +410,7 @@ namespace BelveNex
                         // This writes the remaining condition and action changes, including the
                         // template ids remapped above.
                         context.SaveChanges();
+                        if (tx != null) tx.Commit();
                         // Because this is a post-increment, the bar shows the count before this
                         // rule. For example, after the first rule the value is 0.
                         progress.Value = count++;
@@ -417,6 +422,7 @@ namespace BelveNex
                 catch (Exception)
                 {
                     failed++;
+                    if (tx != null) tx.Rollback();
                     context = dropFailedRule(context, newruleid);
                 }
             }

@@ -35,6 +35,7 @@ namespace BelveNex
 			foreach (ListViewItem item in lstRules.CheckedItems)
 			{
 				int newruleid = 0;
+				System.Data.Entity.DbContextTransaction tx = null;
 				try
 				{
 					Rules5 rulesv5 = new Rules5();
@@ -59,6 +60,9 @@ namespace BelveNex
 						// replace duplicates mode - delete original
 						if (amrule != null && this.rbReplaceDuplicates.Checked == true)
 						{
+							// In replace mode the removal and the copy share a transaction, so a copy that fails
+							// leaves the stored rule in place.
+							tx = context.Database.BeginTransaction();
 							// The key is read before Remove so the dependent rows can still be
 							// deleted by id. The single SaveChanges then commits the rule and its
 							// dependants together.
@@ -424,6 +428,7 @@ namespace BelveNex
 
 						// Commits the condition, action and remapped template ids for this rule.
 						context.SaveChanges();
+						if (tx != null) tx.Commit();
 						progress.Value = i++;
 						// Keeps the dialog responsive while rules are imported one by one.
 						Application.DoEvents();
@@ -432,6 +437,7 @@ namespace BelveNex
 				catch (System.Exception)
 				{
 					failed++;
+					if (tx != null) tx.Rollback();
 					context = dropFailedRule(context, newruleid);
 				}
 			}
@@ -467,6 +473,7 @@ namespace BelveNex
 			foreach (ListViewItem item in lstRules.CheckedItems)
 			{
 				int newruleid = 0;
+				System.Data.Entity.DbContextTransaction tx = null;
 				try
 				{
 					Rules4 rulesv4 = new Rules4();
@@ -487,6 +494,9 @@ namespace BelveNex
 						// replace duplicates mode - delete original
 						if (amrule != null && this.rbReplaceDuplicates.Checked == true)
 						{
+							// In replace mode the removal and the copy share a transaction, so a copy that fails
+							// leaves the stored rule in place.
+							tx = context.Database.BeginTransaction();
 							// The id is kept so the dependants can be deleted after the rule is
 							// marked removed. One save commits both.
 							int id = amrule.RuleID;
@@ -676,6 +686,7 @@ namespace BelveNex
 
 						// Commits the filled-in condition and action rows for this rule.
 						context.SaveChanges();
+						if (tx != null) tx.Commit();
 						progress.Value = i++;
 						Application.DoEvents();
 					}
@@ -683,6 +694,7 @@ namespace BelveNex
 				catch (System.Exception)
 				{
 					failed++;
+					if (tx != null) tx.Rollback();
 					context = dropFailedRule(context, newruleid);
 				}
 			}

@@ -222,6 +222,34 @@ namespace BelveNex.Tests
             RestoreOld(8);
         }
 
+        [Theory]
+        [InlineData(4)]
+        [InlineData(5)]
+        [InlineData(6)]
+        [InlineData(8)]
+        [InlineData(9)]
+        public void ReplacingWithARuleWhoseGroupIsGoneKeepsTheStoredRule(int version)
+        {
+            // The backup's "File newsletters" is listed under [UNKNOWN] and cannot be restored;
+            // in replace mode the store's rule of that name stays whole.
+            RestoreOld(version);
+            string file = OldDb("v" + version, "belvenex.db3");
+            DialogDriver.Scalar(file, "DELETE FROM RuleGroup WHERE RuleGroupName = @p0", "Newsletters");
+            using (DialogDriver d = new DialogDriver(DlgRestore.ImportType.riTypeRestore))
+            {
+                d.Get<ComboBox>("cmbVersion").SelectedItem = "Ver " + version + ".x";
+                d.Browse(file);
+                d.Next();
+                Assert.Equal("File newsletters|[UNKNOWN]", d.Listed[2]);
+                d.Next();
+                d.Get<RadioButton>("rbReplaceDuplicates").Checked = true;
+                d.Next();
+                Assert.Equal("Rules restored, 1 could not be restored", d.WaitForStatus());
+            }
+            Assert.Equal(@"\\Inbox\Newsletters", Action(Arrived("File newsletters", "Newsletters"), "MoveFolderPath"));
+            Assert.Equal("boss@example.com", Condition(Arrived("Flag mail from the boss", "Work"), "FromAddress"));
+        }
+
         [Fact]
         public void Restore7()
         {
