@@ -52,8 +52,8 @@ namespace BelveNex
                         // delete runs.
                         if (r != null && rbReplaceDuplicates.Checked)
                         {
-                            // In replace mode the removal and the copy share a transaction, so a copy that fails
-                            // leaves the stored rule in place.
+                            // In replace mode the removal and the copy share a transaction, so a
+                            // copy that fails leaves the stored rule in place.
                             tx = c.Database.BeginTransaction();
                             int id = r.RuleID;
                             c.Rules.Remove(r);

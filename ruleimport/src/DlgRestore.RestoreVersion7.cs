@@ -63,8 +63,8 @@ namespace BelveNex
 							// and a second rule with the same name is added below.
 							if (this.rbReplaceDuplicates.Checked == true) //	The rule gets deleted if the radio button is set to replace duplicates
 							{
-								// In replace mode the removal and the copy share a transaction, so a copy that fails
-								// leaves the stored rule in place.
+								// In replace mode the removal and the copy share a transaction, so
+								// a copy that fails leaves the stored rule in place.
 								tx = mydb.Database.BeginTransaction();
 								// The ID is read before Remove so DeleteRuleDependancies can find
 								// that rule's dependent rows. The deletion is saved before the new

@@ -64,8 +64,8 @@ namespace BelveNex
 
                        if ((dupRule != null) && rbReplaceDuplicates.Checked)
                        {
-                           // In replace mode the removal and the copy share a transaction, so a copy that fails
-                           // leaves the stored rule in place.
+                           // In replace mode the removal and the copy share a transaction, so a
+                           // copy that fails leaves the stored rule in place.
                            tx = context.Database.BeginTransaction();
                            // The id is read before Remove because DeleteRuleDependancies finds the
                            // dependent rows by id once the rule entity is detached.

@@ -60,8 +60,8 @@ namespace BelveNex
 						// replace duplicates mode - delete original
 						if (amrule != null && this.rbReplaceDuplicates.Checked == true)
 						{
-							// In replace mode the removal and the copy share a transaction, so a copy that fails
-							// leaves the stored rule in place.
+							// In replace mode the removal and the copy share a transaction, so a
+							// copy that fails leaves the stored rule in place.
 							tx = context.Database.BeginTransaction();
 							// The key is read before Remove so the dependent rows can still be
 							// deleted by id. The single SaveChanges then commits the rule and its
@@ -494,8 +494,8 @@ namespace BelveNex
 						// replace duplicates mode - delete original
 						if (amrule != null && this.rbReplaceDuplicates.Checked == true)
 						{
-							// In replace mode the removal and the copy share a transaction, so a copy that fails
-							// leaves the stored rule in place.
+							// In replace mode the removal and the copy share a transaction, so a
+							// copy that fails leaves the stored rule in place.
 							tx = context.Database.BeginTransaction();
 							// The id is kept so the dependants can be deleted after the rule is
 							// marked removed. One save commits both.
